@@ -1,0 +1,307 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Runtime.Serialization.Json;
+using System.Text.RegularExpressions;
+using ZalsaNia.Cad.Design.Automating;
+using ZalsaNia.Kernel.Automating;
+
+namespace PelraNia
+{
+    public class ToolImporter
+    {
+        /// <summary>
+        /// Each rule has the form "r;g;b-r;g;b", source colour then target colour; each component
+        /// must fit a byte (0 to 255) or byte.Parse throws.
+        /// </summary>
+        private static readonly Regex decode = new("(\\d+);(\\d+);(\\d+)-(\\d+);(\\d+);(\\d+)");
+        private const string ToolRevisionParameterName = "Tool_Revision";
+        private const string UniversalIdDomainName = "Telvizo";
+        private PdmObjectId telvizo_lib = PdmObjectId.Empty;
+        private readonly List<KeyValue> importerOptions;
+        private readonly SortedSet<string> typesToDelete;
+
+        public ToolImporter()
+        {
+            importerOptions = new(13) {
+                new KeyValue { Key = "TRANSLATES_ASSEMBLY", Value = "True" },
+                new KeyValue { Key = "TRANSLATES_ATTRIBUTES", Value = "True" },
+                new KeyValue { Key = "SIMPLIFIES_GEOMETRY", Value = "True" },
+                new KeyValue { Key = "SEWS_SHEETS", Value = "False" },
+                new KeyValue { Key = "LINEAR_TOLERANCE", Value = "1E-05" },
+                new KeyValue { Key = "BODY_DOCUMENT_EXTENSION", Value = ".TopPrt" },
+                new KeyValue { Key = "ASSEMBLY_DOCUMENT_EXTENSION", Value = ".TopPrt" },
+                new KeyValue { Key = "TRANSLATES_FREE_CURVES", Value = "True" },
+                new KeyValue { Key = "TRANSLATES_FREE_SURFACES", Value = "True" },
+                new KeyValue { Key = "TRANSLATES_HIDDEN_ENTITIES", Value = "False" },
+                new KeyValue { Key = "IMPORTS_PMI", Value = "False" },
+                new KeyValue { Key = "TRANSLATES_MATERIAL", Value = "False" },
+                new KeyValue { Key = "IS_TRANSLATOR_SILENT", Value = "True" }};
+            // Element types removed before each reimport, so that geometry, sketches, parameters
+            // and functions from a previous import are not duplicated when the model and functions
+            // are added again.
+            typesToDelete = new SortedSet<string> {
+                "ZalsaNia.Kernel.DB.D3.Sketches.Planar.PlanarSketchEntity", 
+                "ZalsaNia.Kernel.DB.Parameters.GunParameterEntity", 
+                "ZalsaNia.Kernel.DB.Parameters.TextParameterEntity", 
+                "ZalsaNia.Kernel.DB.Functions.ProvidedFunctionCreation", 
+                "ZalsaNia.Kernel.DB.D3.Shapes.ShapeEntity"
+            };
+        }
+
+        static void AssignAttributes(DocumentId inDoc, ZalsaNiaTool tool)
+        {
+            ZalsaNiaHost.Documents.SetName(inDoc, tool.Name);
+            ZalsaNiaHost.Documents.SetUniversalId(inDoc, UniversalIdDomainName, tool.ToolId);
+            ZalsaNiaHost.Parameters.SetTextValue(ZalsaNiaHost.Parameters.GetManufacturerPartNumberParameter(inDoc), tool.ManufacturerDesignation);
+            ZalsaNiaHost.Parameters.SetTextValue(ZalsaNiaHost.Parameters.GetManufacturerParameter(inDoc), tool.Manufacturer);
+            ZalsaNiaHost.Parameters.SetTextValue(ZalsaNiaHost.Parameters.GetPartNumberParameter(inDoc), tool.PartNumber);
+            ZalsaNiaHost.Parameters.SetTextValue(ZalsaNiaHost.Parameters.GetDescriptionParameter(inDoc), tool.Designation);
+            ZalsaNiaHost.Parameters.SetTextValue(ZalsaNiaHost.Parameters.GetCodeParameter(inDoc), tool.Code);
+            ZalsaNiaHost.Parameters.SetTextValue(ZalsaNiaHost.Parameters.GetCommentParameter(inDoc), tool.Comment);
+            // A new text parameter is created on every import rather than updated, because the
+            // earlier one is removed beforehand as a TextParameterEntity in typesToDelete.
+            ElementId revision = ZalsaNiaHost.Parameters.CreateTextParameter(inDoc, tool.Revision);
+            ZalsaNiaHost.Elements.SetName(revision, ToolRevisionParameterName);
+        }
+
+        void ImportToolIntoDocument(PdmObjectId existing_tool, DocumentId inDoc, ZalsaNiaTool tool, string tmpDir, int step_importer)
+        {
+            if (!string.IsNullOrEmpty(tool.Assigned3DFile))
+            {
+                // The model is matched by file-name suffix anywhere in the extracted tree, and the
+                // first match wins; if no file matches, the document is left unopened and
+                // unchanged.
+                var path3d = Directory.EnumerateFiles(tmpDir, "*.*", SearchOption.AllDirectories).FirstOrDefault(str => str.EndsWith(tool.Assigned3DFile));
+                if (path3d != null)
+                {
+                    ZalsaNiaHost.Documents.Open(ref inDoc);
+
+                    if (ZalsaNiaHost.Application.StartModification("AssigningAttrsAndFunctions", true))
+                    {
+                        // Marking the document dirty makes the later Save write it even when every
+                        // change turns out identical to what was already there.
+                        ZalsaNiaHost.Documents.EnsureIsDirty(ref inDoc);
+
+                        // delete excess (created) elements
+                        ZalsaNiaHost.Elements.DeleteSeveral(ZalsaNiaHost.Elements.GetElements(inDoc)
+                            .Where(elt => ZalsaNiaHost.Elements.IsDeletable(elt) && typesToDelete.Contains(ZalsaNiaHost.Elements.GetTypeFullName(elt))).ToList()
+                        );
+
+                        // import 3d model
+                        ZalsaNiaHost.Documents.IncludeWithOptions(step_importer, importerOptions, path3d, inDoc, out var warnings, out var errors);
+
+                        // now assign attributes
+                        AssignAttributes(inDoc, tool);
+
+                        // assign functions
+                        int i = 1;
+                        var cuttingRevShape = tool.ToolFunctions.OfType<CuttingRevolutionByShapeAndAxis>().FirstOrDefault();
+                        // Obsolete function types are converted before being implemented; the
+                        // first CuttingRevolutionByShapeAndAxis is passed along so a SpecialMill
+                        // with no profile can borrow its axis and shapes.
+                        foreach (var f in tool.ToolFunctions.Select(fun => ProcessObsolete(fun, cuttingRevShape)))
+                        {
+                            // i numbers the functions from 1 in list order, so the numbering
+                            // depends on the order in the JSON.
+                            FillPublishing.ImplementFunction(f, inDoc, i++);
+                        }
+                        ReplaceColors(inDoc);
+                        ZalsaNiaHost.Application.EndModification(true, true);
+
+                        // Save and close come before check-in, because the PDM object is checked
+                        // in from its saved state and then released.
+                        ZalsaNiaHost.Documents.Save(inDoc);
+                        ZalsaNiaHost.Documents.Close(inDoc, false, false);
+                        ZalsaNiaHost.Pdm.CheckIn(existing_tool, true); // force check in
+                        ZalsaNiaHost.Pdm.SetLifeCycleMainState(existing_tool, PdmLifeCycleMainState.Released);
+                    }
+                }
+            }
+        }
+
+        private static void ReplaceColors(DocumentId inDoc)
+        {
+            foreach (var replace in Properties.Settings.Default.ColorReplace)
+            {
+                // Rules that are null or do not match the pattern are skipped.
+                if (replace != null)
+                {
+                    var match = decode.Match(replace);
+                    if (match.Success)
+                    {
+                        var src_color = new Color(byte.Parse(match.Groups[1].Value), byte.Parse(match.Groups[2].Value), byte.Parse(match.Groups[3].Value));
+                        Color tgt_color = new(byte.Parse(match.Groups[4].Value), byte.Parse(match.Groups[5].Value), byte.Parse(match.Groups[6].Value));
+                        // Rules run in setting order on the live colours, so "1;2;3-4;5;6"
+                        // followed by "4;5;6-7;8;9" ends with 7;8;9 on elements that started as
+                        // 1;2;3.
+                        foreach (ElementId elt in ZalsaNiaHost.Elements.GetElements(inDoc)
+                            .Where(elt1 => ZalsaNiaHost.Elements.HasColor(elt1) && ZalsaNiaHost.Elements.GetColor(elt1) == src_color))
+                        {
+                            ZalsaNiaHost.Elements.SetColor(elt, tgt_color);
+                        }
+                    }
+                }
+            }
+        }
+
+        private static PdmObjectId FindFolderInLib(PdmObjectId libid, string path)
+        {
+            PdmObjectId ret = libid;
+            if (!string.IsNullOrEmpty(path))
+            {
+                foreach (var name in path.Split('\\'))
+                {
+                    ZalsaNiaHost.Pdm.GetConstituents(ret, out var folders, out var _);
+                    bool search = false;
+                    foreach (var fol_id in folders)
+                    {
+                        if (ZalsaNiaHost.Pdm.GetName(fol_id) == name)
+                        {
+                            ret = fol_id;
+                            search = true;
+                        }
+                    }
+                    // A missing path segment is created under the current folder, so every later
+                    // segment is then created fresh too; a path "A\B\C" with only "A" present
+                    // creates B and then C inside it.
+                    if (!search)
+                    {
+                        ret = ZalsaNiaHost.Pdm.CreateFolder(ret, name);
+                    }
+                }
+
+                return ret;
+            }
+
+            return libid;
+        }
+
+        void ImportTool(ZalsaNiaTool tool, bool doForceUpdate, string tmpDir, int step_importer)
+        {
+            var search = ZalsaNiaHost.Pdm.SearchDocumentByUniversalId(telvizo_lib, UniversalIdDomainName, tool.ToolId);
+            if (search.IsEmpty)
+            {
+                search = ZalsaNiaHost.Pdm.CreateDocument(FindFolderInLib(telvizo_lib, tool.PathInLibrary), ".TopPrt", false);
+            }
+
+            DocumentId inDoc = ZalsaNiaHost.Documents.GetDocument(search);
+            var rev = ZalsaNiaHost.Parameters.GetParameters(inDoc).FirstOrDefault(elt_id => ZalsaNiaHost.Elements.GetName(elt_id) == ToolRevisionParameterName);
+            // No revision parameter means the document was just created or a previous import never
+            // finished, so the tool is always imported in that case.
+            if (rev.IsEmpty)
+            {
+                ImportToolIntoDocument(search, inDoc, tool, tmpDir, step_importer);
+            }
+            else
+            {
+                // A document already carrying the revision parameter is reimported only when the
+                // stored text differs from the catalogue revision or an update is forced; an equal
+                // revision leaves the document untouched.
+                if (ZalsaNiaHost.Parameters.GetTextValue(rev) != tool.Revision || doForceUpdate)
+                {
+                    ImportToolIntoDocument(search, inDoc, tool, tmpDir, step_importer);
+                }
+            }
+        }
+
+        private static int FindStepImporter()
+        {
+            int i;
+            for (i = 0; i < ZalsaNiaHost.Application.ImporterCount; ++i)
+            {
+                ZalsaNiaHost.Application.GetImporterFileType(i, out var name, out var _);
+                if (name.Contains("Step"))
+                {
+                    break;
+                }
+            }
+            // -1 means no importer whose file-type name contains "Step"; ImportFile then imports
+            // no tools at all.
+            return i == ZalsaNiaHost.Application.ImporterCount ? -1 : i;
+        }
+
+        static string GetTemporaryDirectory()
+        {
+            // A random name under the temp path keeps concurrent imports from extracting into the
+            // same folder.
+            string tempDirectory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(tempDirectory);
+            return tempDirectory;
+        }
+
+        public string ImportFile(string fileName, bool forceUpdate)
+        {
+            var tmpDir = GetTemporaryDirectory();
+            ZipFile.ExtractToDirectory(fileName, tmpDir);
+            var json_file = Directory.EnumerateFiles(tmpDir, "*.json", SearchOption.AllDirectories).FirstOrDefault();
+            string error = string.Empty;
+            if (!string.IsNullOrEmpty(json_file))
+            {
+                var js = new DataContractJsonSerializer(typeof(ToolList));
+                using (FileStream jf = new(Path.Combine(tmpDir, json_file), FileMode.Open))
+                {
+                    if (js.ReadObject(jf) is ToolList toolList)
+                    {
+                        // Error messages are collected but the tools are still imported; the
+                        // joined text includes empty lines for tools that have no error.
+                        if (toolList.ToolsList.Any(tool => !string.IsNullOrEmpty(tool.ErrorMessage)))
+                        {
+                            error = string.Join("\r\n", toolList.ToolsList.Select(tool => tool.ErrorMessage));
+                        }
+                        ZalsaNiaHost.Connect();
+                        ZalsaNiaDesignHost.Connect();
+
+                        // Projects in the Deleted state are ignored, so a deleted library leads to
+                        // a new project being created with the same name.
+                        var telvizos = ZalsaNiaHost.Pdm.SearchProjectByName("Telvizo Library").Where(id => ZalsaNiaHost.Pdm.GetState(id) != PdmObjectState.Deleted);
+                        telvizo_lib = telvizos.Any() ? telvizos.First() : ZalsaNiaHost.Pdm.CreateProject("Telvizo Library", true);
+
+                        var step_importer = FindStepImporter();
+                        if (step_importer != -1)
+                        {
+                            foreach (var tool in toolList.ToolsList)
+                            {
+                                ImportTool(tool, doForceUpdate: forceUpdate, tmpDir, step_importer);
+                            }
+                        }
+                    }
+                }
+
+                // Disconnect and cleanup run only when a JSON file was found, and not when an
+                // exception is thrown above; with no JSON the temporary folder is left in place.
+                ZalsaNiaHost.Disconnect();
+                ZalsaNiaDesignHost.Disconnect();
+                Directory.Delete(tmpDir, true);
+            }
+
+            return error;
+        }
+
+        ZalsaNiaFunction ProcessObsolete(ZalsaNiaFunction func, CuttingRevolutionByShapeAndAxis cr)
+        {
+            if (func is CuttingRevolutionByShapeAndAxis old_revolution)
+            {
+                return new CuttingRevolutionShape { RevolutionSection = (Profile) new ProfileByShapesAndAxis(old_revolution.A, old_revolution.P, old_revolution.S) };
+            }
+            else if (func is CollisionAnalysisRevolutionByShapeAndAxis old_analysis)
+            {
+                return new CollisionAnalysisRevolutionShape { RevoluteSection = (Profile) new ProfileByShapesAndAxis(old_analysis.A, old_analysis.P, old_analysis.S) };
+            }
+            else if (func is SpecialMill mill)
+            {
+                // A profile already present on the mill is kept; only a null one is filled, and it
+                // stays null when the tool has no old cutting revolution.
+                if (mill.RevolutionProfile == null && cr != null)
+                {
+                    mill.RevolutionProfile = new ProfileByShapesAndAxis(cr.A, cr.P, cr.S);
+                }
+                return mill;
+            }
+            else
+                return func;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.ServiceModel.Channels;
+using System.ServiceModel;
+
+namespace ZalsaNia.Kernel.Automating.Exceptions
+{
+  /// <summary>
+  /// Represents a WCF Exception.  This exception must be thrown
+  /// to WCF clients.
+  /// </summary>
+  public class WCFException : ExceptionBase
+  {
+
+    public WCFException(string inMessage, Exception inInnerException) : base(inMessage, inInnerException)
+    {
+    }
+
+    public override void TranslateToFault(MessageVersion inVersion, ref Message outFaultMessage)
+    {
+      string reason = string.Empty;
+
+      // With an inner exception its message becomes the reason; otherwise this exception's own
+      // message is reused.
+      if (InnerException == null)
+        reason = Message;
+      else
+        reason = InnerException.Message;
+
+      // The reason is passed where WCFFault expects a class name, so InnerExceptionClassName holds
+      // the reason text.
+      WCFFault fault = new WCFFault(Message, reason);
+      DoTranslateToFault(inVersion, ref outFaultMessage, reason, fault, this.InnerException);
+    }
+  }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace vc.cppcli.attributes.Unit2
+{
+	/// <summary>
+	/// The attribute holds no data. The name argument is discarded.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+	internal class CppInlineNamespaceAttribute : Attribute
+	{
+		public CppInlineNamespaceAttribute(string name)
+		{
+		}
+	}
+}
