@@ -102,12 +102,12 @@ namespace PelraNia
             if (el is Length)
             {
                 // Millimetres to metres for a linear real, so 8 becomes 0.008.
-                ZalsaNiaHost.Parameters.SetRealPublishingDefinition(elid, new SmartReal(UnitType.Linear, ((Length)el).Value / 1000.0));
+                ZalsaNiaHost.Parameters.SetRealPublishingDefinition(elid, new SmartReal(UnitType.Length, ((Length)el).Value / 1000.0));
             }
             if (el is Angle)
             {
                 // Degrees to radians, so 90 becomes about 1.5708.
-                ZalsaNiaHost.Parameters.SetRealPublishingDefinition(elid, new SmartReal(UnitType.Angular, ((Angle)el).Value * Math.PI / 180.0));
+                ZalsaNiaHost.Parameters.SetRealPublishingDefinition(elid, new SmartReal(UnitType.Angle, ((Angle)el).Value * Math.PI / 180.0));
             }
             if (el is PointIn3D)
             {
@@ -162,7 +162,7 @@ namespace PelraNia
                 // EndModification on the same sketch.
                 ZalsaNiaHost.Sketches2D.StartModification(Sk);
                 ZalsaNiaHost.Sketches2D.CreateBuildingOperation(Sk);
-                ZalsaNiaHost.Sketches2D.CreateRevolvedSilhouette(new SmartShape(SmartShapeType.BodyShape, id), axis, false);
+                ZalsaNiaHost.Sketches2D.CreateRevolvedSilhouette(new SmartShape(SmartShapeType.Basic, id), axis, false);
                 ZalsaNiaHost.Sketches2D.EndModification();
 
                 yield return Sk;

@@ -116,7 +116,7 @@ namespace PelraNia
                         ZalsaNiaHost.Documents.Save(inDoc);
                         ZalsaNiaHost.Documents.Close(inDoc, false, false);
                         ZalsaNiaHost.Pdm.CheckIn(existing_tool, true); // force check in
-                        ZalsaNiaHost.Pdm.SetLifeCycleMainState(existing_tool, PdmLifeCycleMainState.Released);
+                        ZalsaNiaHost.Pdm.SetLifeCycleMainState(existing_tool, PdmLifeCycleMainState.Validated);
                     }
                 }
             }

@@ -4,7 +4,6 @@ namespace ZalsaNia.Kernel.Automating
 	using System.Drawing;
 	using System.Globalization;
 	using System.ServiceModel;
-	using ZalsaNia.Kernel.SX;
 	
 	/// <summary>
 	/// Every member of this contract is remote. Parameters and return values cross the channel as

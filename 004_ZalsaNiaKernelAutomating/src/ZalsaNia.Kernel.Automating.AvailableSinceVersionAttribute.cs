@@ -6,6 +6,14 @@ namespace ZalsaNia.Kernel.Automating
 	[global::System.AttributeUsage (AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Interface)]
 	public class AvailableSinceVersionAttribute : Attribute
 	{
+		public AvailableSinceVersionAttribute(int inMajor, int inMinor) : this(inMajor, inMinor, 0, 0)
+		{
+		}
+
+		public AvailableSinceVersionAttribute(int inMajor, int inMinor, int inBuild) : this(inMajor, inMinor, inBuild, 0)
+		{
+		}
+
 		public AvailableSinceVersionAttribute(int inMajor, int inMinor, int inBuild, int inRevision)
 		{
 			// Packs major·10^8 + minor·10^6 + build·10^3 + revision, e.g. 7,17,400,0 gives

@@ -266,7 +266,11 @@ namespace ZalsaNia.Kernel.Automating
         [EnumMember]
         Document = 8,
         [EnumMember]
-        Code = 9
+        Code = 9,
+        [EnumMember]
+        Color = 10,
+        [EnumMember]
+        ColorWithDescription = 11
     }
 
     /// <summary>
@@ -667,6 +671,25 @@ namespace ZalsaNia.Kernel.Automating
     /// <summary>
     /// This type ends at Element, like SmartCodeType and SmartDocumentType.
     /// </summary>
+    /// <summary>
+    /// The kinds of curve that the Get...CurveType operations report; each kind but None has its
+    /// own getter (line, circle, ellipse).
+    /// </summary>
+    [DataContract]
+    public enum CurveType
+    {
+        [EnumMember]
+        Unclassified = -1,
+        [EnumMember]
+        None = 0,
+        [EnumMember]
+        Line = 1,
+        [EnumMember]
+        Circle = 2,
+        [EnumMember]
+        Ellipse = 3
+    }
+
     [DataContract]
     [AvailableSinceVersion(7, 8, 302, 80)]
     public enum SmartShapeType

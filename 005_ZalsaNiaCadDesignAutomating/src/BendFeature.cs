@@ -13,19 +13,19 @@ namespace ZalsaNia.Cad.Design.Automating
 		/// Radius
 		/// </summary>
 		[DataMember]
-		private Real radius = null;
+		private Real radius;
 
 		/// <summary>
 		/// Angle
 		/// </summary>
 		[DataMember]
-		private Real angle = null;
+		private Real angle;
 
 		/// <summary>
 		/// Length
 		/// </summary>
 		[DataMember]
-		private Real length = null;
+		private Real length;
 
 		/// <summary>
 		/// Constructor 
@@ -42,8 +42,8 @@ namespace ZalsaNia.Cad.Design.Automating
 		/// <param name="inLength">Length</param>
 		public BendFeature(Real inRadius, Real inAngle, Real inLength)
 		{
-			// Any of the three values may be null, since nothing checks them and the parameterless
-			// constructor leaves all three null.
+			// Nothing checks the three values; the parameterless constructor leaves all three at
+			// their default Real.
 			radius = inRadius;
 			angle = inAngle;
 			length = inLength;
@@ -54,8 +54,8 @@ namespace ZalsaNia.Cad.Design.Automating
 		/// </summary>
 		public Real Radius
 		{
-			// Null when the feature was built with the parameterless constructor and never
-			// deserialized.
+			// The default Real when the feature was built with the parameterless constructor and
+			// never deserialized.
 			get
 			{
 				return radius;

@@ -1,7 +1,7 @@
 using System.ServiceModel;
 
 using ZalsaNia.Kernel.Automating;
-using ZalsaNia.Kernel.SX.Collections.Generic;
+using System.Collections.Generic;
 using ZalsaNia.Cad.Design.Automating;
 
 namespace ZalsaNia.Cad.Design.Automating

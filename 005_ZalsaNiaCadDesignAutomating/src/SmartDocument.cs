@@ -44,7 +44,7 @@ namespace ZalsaNia.Cad.Design.Automating
 			Type = SmartDocumentType.None;
 			Document = DocumentId.Empty;
 			ElementId = ElementId.Empty;
-			ReferenceType = DocumentReferenceType.Declared;
+			ReferenceType = DocumentReferenceType.DependenceReference;
 		}
 		/// <summary>
 		/// Constructor for a document
@@ -54,10 +54,10 @@ namespace ZalsaNia.Cad.Design.Automating
 		{
 			// A document link leaves ElementId empty; Type tells which of the two ids holds the
 			// value.
-			Type = SmartDocumentType.Document;
+			Type = SmartDocumentType.Basic;
 			Document = inDocumentId;
 			ElementId = ElementId.Empty;
-			ReferenceType = DocumentReferenceType.Declared;
+			ReferenceType = DocumentReferenceType.DependenceReference;
 		}
 		/// <summary>
 		/// Constructor for a document with a specified reference type
@@ -67,8 +67,8 @@ namespace ZalsaNia.Cad.Design.Automating
 		public SmartDocument(DocumentId inDocumentId, DocumentReferenceType inReferenceType)
 		{
 			// Same as the document constructor, but the caller picks the reference type instead of
-			// Declared.
-			Type = SmartDocumentType.Document;
+			// DependenceReference.
+			Type = SmartDocumentType.Basic;
 			Document = inDocumentId;
 			ElementId = ElementId.Empty;
 			ReferenceType = inReferenceType;
@@ -83,7 +83,7 @@ namespace ZalsaNia.Cad.Design.Automating
 			Type = SmartDocumentType.Element;
 			Document = DocumentId.Empty;
 			ElementId = inElementId;
-			ReferenceType = DocumentReferenceType.Declared;
+			ReferenceType = DocumentReferenceType.DependenceReference;
 		}
 		/// <summary>
 		/// Constructor for an element with a specified reference type
