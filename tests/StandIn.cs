@@ -22,9 +22,21 @@ sealed class StandIn : IDisposable
     public int Port { get; } = FreePort();
     public int ClientPort { get; } = FreePort();
 
-    public StandIn(string version = null)
+    /// <summary>
+    /// With functions, the stand-in runs from a folder of its own whose function library holds
+    /// only those lines.
+    /// </summary>
+    public StandIn(string version = null, string functions = null)
     {
         var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZalsaNia.exe");
+        if (functions != null)
+        {
+            var folder = Catalogue.NewFolder();
+            foreach (var file in new[] { "ZalsaNia.exe", "ZalsaNia.Kernel.Automating.dll" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(folder, file));
+            File.WriteAllText(Path.Combine(folder, "functions.txt"), functions);
+            exe = Path.Combine(folder, "ZalsaNia.exe");
+        }
         process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + (version == null ? "" : " --version " + version))
         {
             UseShellExecute = false,
@@ -66,7 +78,8 @@ sealed class StandIn : IDisposable
     {
         if (ZalsaNiaHost.IsConnected)
             ZalsaNiaHost.Disconnect();
-        Process.GetProcessById(process.Id).Kill();
+        if (!process.HasExited)
+            Process.GetProcessById(process.Id).Kill();
         process.WaitForExit();
     }
 }

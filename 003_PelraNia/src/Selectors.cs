@@ -45,7 +45,11 @@ namespace PelraNia
 
         static private IEnumerable<ElementId> FindShapesByLayer(IEnumerable<ElementId> shapes, String layerName)
         {
-            return new ElementId[] { };
+            return shapes.Where(el =>
+            {
+                ElementId layer = ZalsaNiaHost.Layers.GetLayer(el.DocumentId, el);
+                return !layer.IsEmpty && ZalsaNiaHost.Elements.GetName(layer) == layerName;
+            });
         }
 
         static private IEnumerable<ElementId> FindShapes(DocumentId inDocId)

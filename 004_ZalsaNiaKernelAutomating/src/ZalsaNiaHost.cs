@@ -278,6 +278,13 @@ namespace ZalsaNia.Kernel.Automating
 				return ZalsaNiaHost.hostInstance.Materials;
 			}
 		}
+		public static ILayers Layers
+		{
+			get
+			{
+				return ZalsaNiaHost.hostInstance.Layers;
+			}
+		}
 		public static ServiceHost DocumentsEventsHost
 		{
 			get

@@ -91,6 +91,7 @@ namespace ZalsaNia.Kernel.Automating
 		private HostChannel<ITextures> textures;
 		private HostChannel<ILicenses> licenses;
 		private HostChannel<IMaterials> materials;
+		private HostChannel<ILayers> layers;
 		private ServiceHost documentsEventsHost;
 
 
@@ -338,6 +339,12 @@ namespace ZalsaNia.Kernel.Automating
 		/// </summary>
 
 		public IMaterials Materials => materials == null ? null : materials.Service;
+
+		/// <summary>
+		/// Documents layers management interface
+		/// </summary>
+
+		public ILayers Layers => layers == null ? null : layers.Service;
 
 		/// <summary>
 		/// Documents events managament interface
@@ -653,6 +660,9 @@ namespace ZalsaNia.Kernel.Automating
 			// Connect to materials,
 			materials = new HostChannel<IMaterials>(this);
 
+			// Connect to layers,
+			layers = new HostChannel<ILayers>(this);
+
 			// True only when this call launched ZalsaNia; false means an existing instance was
 			// reused or nothing was started.
 			return zalsaNiaStarted;
@@ -877,6 +887,10 @@ namespace ZalsaNia.Kernel.Automating
 				materials.Dispose();
 				materials = null;
 			}
+
+			// Disconnect from layers,
+			layers.Dispose();
+			layers = null;
 		}
 
 

@@ -579,7 +579,7 @@ namespace ZalsaNia.StandIn
             var publishing = Get(inElementId);
             if (publishing.Type != PublishingType)
                 throw new ArgumentException("'" + Text(inElementId) + "' is no publishing.");
-            Journal("publishing set " + Text(inElementId) + " '" + publishing.Name + "' " + inDefinition.GetType().Name + " " + Describe(inDefinition));
+            Journal("publishing set " + Text(inElementId) + " '" + Get(publishing.Parent).Name + "/" + publishing.Name + "' " + inDefinition.GetType().Name + " " + Describe(inDefinition));
         }
 
         public void SetIntegerPublishingDefinition(ElementId inElementId, SmartInteger inDefinition) => SetDefinition(inElementId, inDefinition);
