@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Specialized;
+using System.Configuration;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using PelraNia;
 using Xunit;
 using ZalsaNia.Kernel.Automating;
@@ -103,6 +106,74 @@ public class ToolImporterTests
             ZalsaNiaHost.Connect();
             Assert.False(Document("T1").IsEmpty);
             Assert.False(Document("T2").IsEmpty);
+        }
+    }
+
+    [Fact]
+    public void ReplacesColoursByTheRulesInOrderAndSkipsARuleThatDoesNotMatch()
+    {
+        var settings = (ApplicationSettingsBase)typeof(ToolImporter).Assembly.GetType("PelraNia.Properties.Settings").GetProperty("Default").GetValue(null);
+        settings["ColorReplace"] = new StringCollection { "1;2;3-4;5;6", "4;5;6-7;8;9", "10;20;30 to 40;50;60" };
+        try
+        {
+            using (var standIn = new StandIn())
+            {
+                new ToolImporter().ImportFile(Zip(List(Tool("T1", "A", Drill())), ("Body", 1, 2, 3, "L"), ("Holder", 10, 20, 30, "L")), false);
+                ZalsaNiaHost.Connect();
+                var shapes = Elements(Document("T1"), "ShapeEntity").ToDictionary(ZalsaNiaHost.Elements.GetName, ZalsaNiaHost.Elements.GetColor);
+                Assert.Equal(new Color(7, 8, 9), shapes["Body"]);
+                Assert.Equal(new Color(10, 20, 30), shapes["Holder"]);
+            }
+        }
+        finally
+        {
+            settings["ColorReplace"] = new StringCollection();
+        }
+    }
+
+    [Fact]
+    public void SelectorsPickTheShapesByColourNameAndLayerAndTheirCombinations()
+    {
+        var red = new ShapesByColor(Colors((255, 0, 0), (0, 0, 255)));
+        var tool = Tool("T1", "A",
+            new CuttingShape(red),
+            new CuttingShape(new ShapesByName("Body")),
+            new CuttingShape(new ShapesByLayer("Cutting")),
+            new CuttingShape(new AndSelector(red, new ShapesByLayer("Tip"))),
+            new CuttingShape(new OrSelector(new ShapesByName("Body"), new ShapesByLayer("Tip"))),
+            new CuttingShape(new NotSelector(red)));
+        using (var standIn = new StandIn())
+        {
+            new ToolImporter().ImportFile(Zip(List(tool), Solids), false);
+            ZalsaNiaHost.Connect();
+            var document = Document("T1");
+            var journal = standIn.Journal;
+            Assert.Equal(new[] { "Edge", "Tip" }, ShapesOf(journal, document, "CuttingShape 1"));
+            Assert.Equal(new[] { "Body" }, ShapesOf(journal, document, "CuttingShape 2"));
+            Assert.Equal(new[] { "Edge" }, ShapesOf(journal, document, "CuttingShape 3"));
+            Assert.Equal(new[] { "Tip" }, ShapesOf(journal, document, "CuttingShape 4"));
+            Assert.Equal(new[] { "Body", "Tip" }, ShapesOf(journal, document, "CuttingShape 5"));
+            Assert.Equal(new[] { "Body" }, ShapesOf(journal, document, "CuttingShape 6"));
+        }
+    }
+
+    [Fact]
+    public void TurnsTheObsoleteRevolutionIntoSilhouettesThatASpecialMillWithoutProfileBorrows()
+    {
+        var tool = Tool("T1", "A",
+            new CuttingRevolutionByShapeAndAxis(Z, XY, new ShapesByColor(Colors((255, 0, 0)))),
+            new SpecialMill { MaximumRampAngle = new Angle(5) });
+        using (var standIn = new StandIn())
+        {
+            new ToolImporter().ImportFile(Zip(List(tool), Solids), false);
+            var journal = standIn.Journal;
+            Assert.Single(Definitions(journal, "CuttingRevolutionShape 1_1/Revolution Section"));
+            Assert.Single(Definitions(journal, "CuttingRevolutionShape 1_2/Revolution Section"));
+            Assert.Empty(Definitions(journal, "CuttingRevolutionShape 1_3/Revolution Section"));
+            Assert.Contains("SmartSection3D", Definitions(journal, "SpecialMill 2/Revolution Profile").Single());
+            Assert.Equal(2, Regex.Matches(journal, "revolved silhouette of \\S+ 'Edge'").Count);
+            Assert.Equal(2, Regex.Matches(journal, "revolved silhouette of \\S+ 'Tip'").Count);
+            Assert.Equal(4, Regex.Matches(journal, "0 profiles \\(0 closed\\), 1 silhouettes").Count);
         }
     }
 

@@ -59,12 +59,11 @@ namespace ZalsaNia.Kernel.Automating
 		}
 
 		/// <summary>
-		/// Type stays Basic here even though the colour comes from an element; use the
-		/// four-argument constructor to set Element or Item.
+		/// The colour comes from the element; Color only holds the placeholder.
 		/// </summary>
 		public SmartColor(ElementId inElementId)
 		{
-			Type = SmartColorType.Basic;
+			Type = SmartColorType.Element;
 			Color = Color.Magenta;
 			ElementId = inElementId;
 			ItemLabel = ItemLabel.Empty;
@@ -72,7 +71,7 @@ namespace ZalsaNia.Kernel.Automating
 
 		public SmartColor(ElementId inElementId, ItemLabel inItemLabel)
 		{
-			Type = SmartColorType.Basic;
+			Type = SmartColorType.Item;
 			Color = Color.Magenta;
 			ElementId = inElementId;
 			ItemLabel = inItemLabel;

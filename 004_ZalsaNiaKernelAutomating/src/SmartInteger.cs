@@ -102,7 +102,7 @@ namespace ZalsaNia.Kernel.Automating
 		/// </summary>
 		public SmartInteger(string inFormula)
 		{
-			Type = SmartIntegerType.Item;
+			Type = SmartIntegerType.Formula;
 			Value = null;
 			ElementId = ElementId.Empty;
 			ItemLabel = ItemLabel.Empty;

@@ -30,6 +30,8 @@ namespace ZalsaNia.Kernel.Automating
   [KnownType(typeof(SmartTexture))]
   [KnownType(typeof(SmartFamily))]
   [KnownType(typeof(SmartCode))]
+  [KnownType(typeof(SmartColor))]
+  [KnownType(typeof(SmartThreadingStandard))]
   public abstract class SmartObject
   {
     /// <summary>

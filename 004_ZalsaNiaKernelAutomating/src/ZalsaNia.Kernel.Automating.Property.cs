@@ -15,6 +15,10 @@ namespace ZalsaNia.Kernel.Automating
 	[KnownType(typeof(RealProperty))]
 	[KnownType(typeof(TextProperty))]
 	[KnownType(typeof(UserEnumerationProperty))]
+	[KnownType(typeof(CodeProperty))]
+	[KnownType(typeof(DocumentProperty))]
+	[KnownType(typeof(ColorProperty))]
+	[KnownType(typeof(ColorWithDescriptionProperty))]
 	public abstract class Property
 	{
 		/// <summary>

@@ -6,8 +6,10 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using System.Threading;
 using ZalsaNia.Kernel.Automating;
+using ZalsaNia.Kernel.Automating.Exceptions;
 
 namespace ZalsaNia.StandIn
 {
@@ -36,6 +38,9 @@ namespace ZalsaNia.StandIn
                 host.AddServiceEndpoint("ZalsaNia.StandIn." + contract, binding, "net.tcp://localhost:" + port + path, new Uri("net.tcp://localhost:" + innerPort + path));
             }
             host.Open();
+            // Mono applies the service's behaviours before it makes the channel dispatchers, so
+            // ExceptionMappingBehavior finds none then; applied again now, it gives each its mapper.
+            ((IServiceBehavior)new ExceptionMappingBehaviorAttribute()).ApplyDispatchBehavior(host.Description, host);
             Relay(port, innerPort);
             Console.WriteLine("listening on port " + port + ", version " + version);
             Thread.Sleep(Timeout.Infinite);
@@ -67,7 +72,8 @@ namespace ZalsaNia.StandIn
                 int count = inClient.GetStream().Read(buffer, 0, buffer.Length);
                 if (count > 0)
                 {
-                    var server = new TcpClient();
+                    var server = new TcpClient { NoDelay = true };
+                    inClient.NoDelay = true;
                     server.Connect(IPAddress.Loopback, inInnerPort);
                     server.GetStream().Write(buffer, 0, count);
                     new Thread(() => Copy(server, inClient)) { IsBackground = true }.Start();

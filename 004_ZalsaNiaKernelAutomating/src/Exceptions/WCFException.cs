@@ -26,9 +26,7 @@ namespace ZalsaNia.Kernel.Automating.Exceptions
       else
         reason = InnerException.Message;
 
-      // The reason is passed where WCFFault expects a class name, so InnerExceptionClassName holds
-      // the reason text.
-      WCFFault fault = new WCFFault(Message, reason);
+      WCFFault fault = new WCFFault(Message, InnerException == null ? string.Empty : InnerException.GetType().Name);
       DoTranslateToFault(inVersion, ref outFaultMessage, reason, fault, this.InnerException);
     }
   }
