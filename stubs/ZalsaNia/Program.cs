@@ -35,7 +35,7 @@ namespace ZalsaNia.StandIn
             foreach (var contract in new[] { "IApplication", "IPdm", "IDocuments", "IElements", "IEntities", "IParameters", "IGeometries2D", "IGeometries3D", "IShapes", "ISketches2D", "ILayers" })
             {
                 var path = "/ZalsaNia/Tcp.ZalsaNia.Kernel.Automating." + contract;
-                host.AddServiceEndpoint("ZalsaNia.StandIn." + contract, binding, "net.tcp://localhost:" + port + path, new Uri("net.tcp://localhost:" + innerPort + path));
+                host.AddServiceEndpoint("ZalsaNia.StandIn." + contract, binding, "net.tcp://localhost:" + port + path, new Uri("net.tcp://127.0.0.1:" + innerPort + path));
             }
             host.Open();
             // Mono applies the service's behaviours before it makes the channel dispatchers, so
