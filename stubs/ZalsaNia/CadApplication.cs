@@ -696,19 +696,14 @@ namespace ZalsaNia.StandIn
         public void EndModification()
         {
             var sketch = EditedSketch();
-            editedSketch = null;
             var profiles = sketch.Items.Where(i => i.Segments != null).ToList();
             // A profile is closed when each segment starts where the one before ends, and the last
             // ends where the first starts.
-            var closed = profiles.Count(p => p.Segments.Count > 0 && p.Segments.Select((s, k) => Item(sketch, s).End == Item(sketch, p.Segments[(k + 1) % p.Segments.Count]).Start).All(b => b));
+            var closed = profiles.Count(p => p.Segments.Count > 0 && p.Segments.Select((s, k) => Item(s).End == Item(p.Segments[(k + 1) % p.Segments.Count]).Start).All(b => b));
             Journal("sketch " + Text(sketch.Id) + " ended: " + sketch.Items.Count(i => i.Id.ItemLabel.Type == 1) + " vertices ("
                 + sketch.Items.Count(i => i.Fixed) + " fixed), " + sketch.Items.Count(i => i.Id.ItemLabel.Type == 2) + " segments, "
                 + profiles.Count + " profiles (" + closed + " closed), " + sketch.Silhouettes.Count + " silhouettes");
-        }
-
-        static SketchItem Item(Element inSketch, ElementItemId inItemId)
-        {
-            return inSketch.Items.First(i => i.Id == inItemId);
+            editedSketch = null;
         }
 
         // ---- ILayers
