@@ -669,9 +669,6 @@ namespace ZalsaNia.Kernel.Automating
     }
 
     /// <summary>
-    /// This type ends at Element, like SmartCodeType and SmartDocumentType.
-    /// </summary>
-    /// <summary>
     /// The kinds of curve that the Get...CurveType operations report; each kind but None has its
     /// own getter (line, circle, ellipse).
     /// </summary>
@@ -690,6 +687,9 @@ namespace ZalsaNia.Kernel.Automating
         Ellipse = 3
     }
 
+    /// <summary>
+    /// This type ends at Element, like SmartCodeType and SmartDocumentType.
+    /// </summary>
     [DataContract]
     [AvailableSinceVersion(7, 8, 302, 80)]
     public enum SmartShapeType
