@@ -155,6 +155,15 @@ namespace ZalsaNia.StandIn
             return e;
         }
 
+        // The element, which must be of the type; inKind names that type in the error.
+        Element Get(ElementId inElementId, string inType, string inKind)
+        {
+            var e = Get(inElementId);
+            if (e.Type != inType)
+                throw new ArgumentException("'" + Text(inElementId) + "' is no " + inKind + ".");
+            return e;
+        }
+
         Element NewElement(DocumentId inDocumentId, string inType, string inName)
         {
             var e = new Element { Id = new ElementId(inDocumentId, ++Document(inDocumentId).LastElementId), Type = inType, Name = inName };
@@ -549,8 +558,9 @@ namespace ZalsaNia.StandIn
 
         public void SetTextValue(ElementId inElementId, string inValue)
         {
-            Get(inElementId).Text = inValue;
-            Journal("text of " + Text(inElementId) + " '" + Get(inElementId).Name + "' set to '" + inValue + "'");
+            var parameter = Get(inElementId);
+            parameter.Text = inValue;
+            Journal("text of " + Text(inElementId) + " '" + parameter.Name + "' set to '" + inValue + "'");
         }
 
         ElementId SystemParameter(DocumentId inDocumentId, string inName)
@@ -576,9 +586,7 @@ namespace ZalsaNia.StandIn
 
         void SetDefinition(ElementId inElementId, object inDefinition)
         {
-            var publishing = Get(inElementId);
-            if (publishing.Type != PublishingType)
-                throw new ArgumentException("'" + Text(inElementId) + "' is no publishing.");
+            var publishing = Get(inElementId, PublishingType, "publishing");
             Journal("publishing set " + Text(inElementId) + " '" + Get(publishing.Parent).Name + "/" + publishing.Name + "' " + inDefinition.GetType().Name + " " + Describe(inDefinition));
         }
 
@@ -595,15 +603,13 @@ namespace ZalsaNia.StandIn
 
         public void SetSectionPublishingDefinition(ElementId inElementId, SmartSection3D inDefinition)
         {
-            if (Get(inDefinition.ElementId).Type != SketchType)
-                throw new ArgumentException("'" + Text(inDefinition.ElementId) + "' is no sketch.");
+            Get(inDefinition.ElementId, SketchType, "sketch");
             SetDefinition(inElementId, inDefinition);
         }
 
         public void SetShapePublishingDefinition(ElementId inElementId, SmartShape inDefinition)
         {
-            if (Get(inDefinition.ElementId).Type != ShapeType)
-                throw new ArgumentException("'" + Text(inDefinition.ElementId) + "' is no shape.");
+            Get(inDefinition.ElementId, ShapeType, "shape");
             SetDefinition(inElementId, inDefinition);
         }
 
@@ -618,10 +624,7 @@ namespace ZalsaNia.StandIn
 
         public void StartModification(ElementId inElementId)
         {
-            var sketch = Get(inElementId);
-            if (sketch.Type != SketchType)
-                throw new ArgumentException("'" + Text(inElementId) + "' is no sketch.");
-            editedSketch = sketch;
+            editedSketch = Get(inElementId, SketchType, "sketch");
         }
 
         Element EditedSketch()
@@ -686,10 +689,9 @@ namespace ZalsaNia.StandIn
         public ElementId CreateRevolvedSilhouette(SmartShape inShape, SmartAxis3D inAxis, bool inMerge)
         {
             var sketch = EditedSketch();
-            if (Get(inShape.ElementId).Type != ShapeType)
-                throw new ArgumentException("'" + Text(inShape.ElementId) + "' is no shape.");
+            var shape = Get(inShape.ElementId, ShapeType, "shape");
             sketch.Silhouettes.Add(inShape.ElementId);
-            Journal("revolved silhouette of " + Text(inShape.ElementId) + " '" + Get(inShape.ElementId).Name + "' in sketch " + Text(sketch.Id));
+            Journal("revolved silhouette of " + Text(inShape.ElementId) + " '" + shape.Name + "' in sketch " + Text(sketch.Id));
             return sketch.Id;
         }
 
