@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Threading;
 using Xunit;
@@ -65,6 +66,9 @@ public class LibraryTests
             Assert.Equal("KeyNotFoundException", fault.InnerExceptionClassName);
             factory.Abort();
         }
+        Message message = null;
+        new WCFException("Refused", null).TranslateToFault(MessageVersion.Soap12WSAddressing10, ref message);
+        Assert.Equal("Refused", MessageFault.CreateFault(message, int.MaxValue).Reason.ToString());
     }
 
     [Fact]
@@ -128,10 +132,13 @@ public class LibraryTests
     [Fact]
     public void ListsOfSmartObjectsAndPropertiesRoundTrip()
     {
-        var smart = RoundTrip(new List<SmartObject> { new SmartColor(new ElementId(new DocumentId("D1"), 5)) });
-        var color = Assert.IsType<SmartColor>(smart.Single());
+        var element = new ElementId(new DocumentId("D1"), 5);
+        var smart = RoundTrip(new List<SmartObject> { new SmartColor(element), new SmartColor(element, ItemLabel.Frame2DOrigin), new SmartInteger("Count/2") });
+        var color = Assert.IsType<SmartColor>(smart[0]);
         Assert.Equal(SmartColorType.Element, color.Type);
         Assert.Equal(5, color.ElementId.Id);
+        Assert.Equal(SmartColorType.Item, Assert.IsType<SmartColor>(smart[1]).Type);
+        Assert.Equal(SmartIntegerType.Formula, Assert.IsType<SmartInteger>(smart[2]).Type);
 
         var properties = RoundTrip(new List<Property> { new CodeProperty("A-12") });
         Assert.Equal("A-12", Assert.IsType<CodeProperty>(properties.Single()).Value);

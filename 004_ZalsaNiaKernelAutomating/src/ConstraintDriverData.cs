@@ -104,7 +104,7 @@ namespace ZalsaNia.Kernel.Automating
 		{
 			get
 			{
-				return Value == null;
+				return Driver.IsEmpty && Value == null;
 			}
 		}
 	}

@@ -645,12 +645,11 @@ namespace ZalsaNia.Kernel.Automating
 		void ExportDictionaries(List<PdmObjectId> inProjects, CultureInfo[] inCultures, string[] inFileFullNames);
 		
 		/// <summary>
-		/// ioErrorMessages is a plain parameter, not ref or out, so WCF sends it to the service
-		/// only. Entries the service adds are not returned to the caller.
+		/// ioErrorMessages is passed by ref, so the entries the service adds come back to the caller.
 		/// </summary>
 		[AvailableSinceVersion(7, 15, 300, 0)]
 		[OperationContract]
-		void ImportDictionnaries(List<PdmObjectId> inProjects, string[] inFileFullNames, Dictionary<string, string> ioErrorMessages);
+		void ImportDictionnaries(List<PdmObjectId> inProjects, string[] inFileFullNames, ref Dictionary<string, string> ioErrorMessages);
 		
 		[AvailableSinceVersion(7, 15, 400, 220)]
 		[OperationContract]

@@ -20,7 +20,7 @@ namespace ZalsaNia.Kernel.Automating
 		// Internal
 		internal SmartEnumeration()
 		{
-			Type = SmartEnumerationType.Basic;
+			Type = SmartEnumerationType.None;
 			EnumGuid = Guid.Empty;
 			Value = null;
 			ElementId = ElementId.Empty;

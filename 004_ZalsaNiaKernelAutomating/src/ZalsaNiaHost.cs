@@ -344,6 +344,10 @@ namespace ZalsaNia.Kernel.Automating
 				}
 			}
 			while (anIndex != -1);
+			if (aMinorServicePack == -1)
+			{
+				throw new System.Exception("Version string must contain 4 number values.");
+			}
 			return ((aResult * 100 + someMinors) * 1000 + aServicePack) * 1000 + aMinorServicePack;
 		}
 		public static void DefineConnection(string inHostAddress, int inHostPort, string inClientAddress, int inClientPort)

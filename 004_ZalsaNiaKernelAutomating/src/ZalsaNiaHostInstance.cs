@@ -426,14 +426,13 @@ namespace ZalsaNia.Kernel.Automating
 
 		public bool Connect(bool inStarts, int inTimeOut, string inClientName)
 		{
-			// The client name is stored before the IsConnected check, so calling Connect while
-			// already connected still replaces the name used later by MakeClientHost and the event
-			// subscription.
-			clientName = inClientName;
-
 			// If already connected, there is nothing todo!
 			if (IsConnected)
 				return false;
+
+			// The client name is stored after the IsConnected check, so calling Connect while
+			// already connected keeps the name used by MakeClientHost and the event subscription.
+			clientName = inClientName;
 
 			try
 			{

@@ -13,9 +13,8 @@ namespace ZalsaNia.Kernel.Automating.Exceptions
     public abstract void TranslateToFault(MessageVersion inVersion, ref Message inError);
     protected static void DoTranslateToFault(MessageVersion inVersion, ref Message inError, string inReason, object inErrorInstance, Exception inInnerException)
     {
-      // The fault code is the inner exception's full type name, or empty when there is none, so a
-      // fault built without an inner exception has no type to report.
-      MessageFault fault = MessageFault.CreateFault(new System.ServiceModel.FaultCode(inInnerException != null ? inInnerException.GetType().FullName : ""), new System.ServiceModel.FaultReason(inReason), inErrorInstance);
+      // The fault code is the inner exception's full type name, or Receiver when there is none.
+      MessageFault fault = MessageFault.CreateFault(new System.ServiceModel.FaultCode(inInnerException != null ? inInnerException.GetType().FullName : "Receiver"), new System.ServiceModel.FaultReason(inReason), inErrorInstance);
       // The action is always "failAction", whatever the failing operation was.
       inError = System.ServiceModel.Channels.Message.CreateMessage(inVersion, fault, "failAction");
     }
