@@ -92,6 +92,14 @@ namespace PelraNia
 
                         // import 3d model
                         ZalsaNiaHost.Documents.IncludeWithOptions(step_importer, importerOptions, path3d, inDoc, out var warnings, out var errors);
+                        // An unreadable model leaves the document unsaved and not checked in, so
+                        // the tool is imported again next time.
+                        if (errors.Count > 0)
+                        {
+                            ZalsaNiaHost.Application.EndModification(false, false);
+                            ZalsaNiaHost.Documents.Close(inDoc, false, false);
+                            throw new InvalidDataException("Unable to import " + tool.Assigned3DFile + ".");
+                        }
 
                         // now assign attributes
                         AssignAttributes(inDoc, tool);
@@ -117,6 +125,10 @@ namespace PelraNia
                         ZalsaNiaHost.Documents.Close(inDoc, false, false);
                         ZalsaNiaHost.Pdm.CheckIn(existing_tool, true); // force check in
                         ZalsaNiaHost.Pdm.SetLifeCycleMainState(existing_tool, PdmLifeCycleMainState.Validated);
+                    }
+                    else
+                    {
+                        ZalsaNiaHost.Documents.Close(inDoc, false, false);
                     }
                 }
             }
@@ -235,45 +247,54 @@ namespace PelraNia
         public string ImportFile(string fileName, bool forceUpdate)
         {
             var tmpDir = GetTemporaryDirectory();
-            ZipFile.ExtractToDirectory(fileName, tmpDir);
-            var json_file = Directory.EnumerateFiles(tmpDir, "*.json", SearchOption.AllDirectories).FirstOrDefault();
+            string json_file = null;
             string error = string.Empty;
-            if (!string.IsNullOrEmpty(json_file))
+            try
             {
-                var js = new DataContractJsonSerializer(typeof(ToolList));
-                using (FileStream jf = new(Path.Combine(tmpDir, json_file), FileMode.Open))
+                ZipFile.ExtractToDirectory(fileName, tmpDir);
+                json_file = Directory.EnumerateFiles(tmpDir, "*.json", SearchOption.AllDirectories).FirstOrDefault();
+                if (!string.IsNullOrEmpty(json_file))
                 {
-                    if (js.ReadObject(jf) is ToolList toolList)
+                    var js = new DataContractJsonSerializer(typeof(ToolList));
+                    using (FileStream jf = new(Path.Combine(tmpDir, json_file), FileMode.Open))
                     {
-                        // Error messages are collected but the tools are still imported; the
-                        // joined text includes empty lines for tools that have no error.
-                        if (toolList.ToolsList.Any(tool => !string.IsNullOrEmpty(tool.ErrorMessage)))
+                        if (js.ReadObject(jf) is ToolList toolList)
                         {
-                            error = string.Join("\r\n", toolList.ToolsList.Select(tool => tool.ErrorMessage));
-                        }
-                        ZalsaNiaHost.Connect();
-                        ZalsaNiaDesignHost.Connect();
-
-                        // Projects in the Deleted state are ignored, so a deleted library leads to
-                        // a new project being created with the same name.
-                        var telvizos = ZalsaNiaHost.Pdm.SearchProjectByName("Telvizo Library").Where(id => ZalsaNiaHost.Pdm.GetState(id) != PdmObjectState.Deleted);
-                        telvizo_lib = telvizos.Any() ? telvizos.First() : ZalsaNiaHost.Pdm.CreateProject("Telvizo Library", true);
-
-                        var step_importer = FindStepImporter();
-                        if (step_importer != -1)
-                        {
-                            foreach (var tool in toolList.ToolsList)
+                            // Error messages are collected but the tools are still imported; the
+                            // joined text includes empty lines for tools that have no error.
+                            if (toolList.ToolsList.Any(tool => !string.IsNullOrEmpty(tool.ErrorMessage)))
                             {
-                                ImportTool(tool, doForceUpdate: forceUpdate, tmpDir, step_importer);
+                                error = string.Join("\r\n", toolList.ToolsList.Select(tool => tool.ErrorMessage));
+                            }
+                            ZalsaNiaHost.Connect();
+                            ZalsaNiaDesignHost.Connect();
+
+                            // Projects in the Deleted state are ignored, so a deleted library leads to
+                            // a new project being created with the same name.
+                            var telvizos = ZalsaNiaHost.Pdm.SearchProjectByName("Telvizo Library").Where(id => ZalsaNiaHost.Pdm.GetState(id) != PdmObjectState.Deleted);
+                            telvizo_lib = telvizos.Any() ? telvizos.First() : ZalsaNiaHost.Pdm.CreateProject("Telvizo Library", true);
+
+                            var step_importer = FindStepImporter();
+                            if (step_importer != -1)
+                            {
+                                foreach (var tool in toolList.ToolsList)
+                                {
+                                    ImportTool(tool, doForceUpdate: forceUpdate, tmpDir, step_importer);
+                                }
                             }
                         }
                     }
                 }
-
-                // Disconnect and cleanup run only when a JSON file was found, and not when an
-                // exception is thrown above; with no JSON the temporary folder is left in place.
-                ZalsaNiaHost.Disconnect();
-                ZalsaNiaDesignHost.Disconnect();
+            }
+            finally
+            {
+                // Disconnect runs only when a JSON file was found; the temporary folder is deleted
+                // in every case, also when an exception is thrown above.
+                if (!string.IsNullOrEmpty(json_file))
+                {
+                    ZalsaNiaHost.Disconnect();
+                    ZalsaNiaDesignHost.Disconnect();
+                }
                 Directory.Delete(tmpDir, true);
             }
 

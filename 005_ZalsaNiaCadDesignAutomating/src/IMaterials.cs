@@ -70,7 +70,7 @@ namespace ZalsaNia.Cad.Design.Automating
 		/// </summary>
 		[OperationContract]
 		[AvailableSinceVersion(7, 16, 400, 100)]
-		void GetMaterialApperanceInfo(DocumentId inDocumentId, bool outReceiveShadows, bool outCastShadows, bool outFresnelReflection, bool outTransparentReflection);
+		void GetMaterialApperanceInfo(DocumentId inDocumentId, out bool outReceiveShadows, out bool outCastShadows, out bool outFresnelReflection, out bool outTransparentReflection);
 
 		/// <summary>
 		/// Sets the apperance info of a material document.

@@ -76,7 +76,9 @@ namespace ZalsaNia.Cad.Design.Automating
 		public void Connect()
 		{
 			// IsConnected tests only parts, so parts must stay assigned here and cleared in
-			// Disconnect to keep that test right.
+			// Disconnect to keep that test right. The channels of an earlier Connect are disposed
+			// first.
+			Disconnect();
 			parts = new HostChannel<IParts>(zalsaNiaHostInstance);
 			assemblies = new HostChannel<IAssemblies>(zalsaNiaHostInstance);
 			representations = new HostChannel<IRepresentations>(zalsaNiaHostInstance);
@@ -87,7 +89,6 @@ namespace ZalsaNia.Cad.Design.Automating
 			boms = new HostChannel<IBoms>(zalsaNiaHostInstance);
 			features = new HostChannel<IFeatures>(zalsaNiaHostInstance);
 			materials = new HostChannel<IMaterials>(zalsaNiaHostInstance);
-			// Calling Connect again replaces every channel without disposing the earlier ones.
 			coatings = new HostChannel<ICoatings>(zalsaNiaHostInstance);
 		}
 
@@ -102,28 +103,28 @@ namespace ZalsaNia.Cad.Design.Automating
 				return;
 
 			// Each channel is disposed and then cleared, which makes the service getters return
-			// null afterwards.
+			// null afterwards. A channel that a failed Connect left null is skipped.
 			parts.Dispose();
 			parts = null;
-			assemblies.Dispose();
+			assemblies?.Dispose();
 			assemblies = null;
-			representations.Dispose();
+			representations?.Dispose();
 			representations = null;
-			mechanisms.Dispose();
+			mechanisms?.Dispose();
 			mechanisms = null;
-			simulations.Dispose();
+			simulations?.Dispose();
 			simulations = null;
-			tools.Dispose();
+			tools?.Dispose();
 			tools = null;
-			unfoldings.Dispose();
+			unfoldings?.Dispose();
 			unfoldings = null;
-			boms.Dispose();
+			boms?.Dispose();
 			boms = null;
-			features.Dispose();
+			features?.Dispose();
 			features = null;
-			materials.Dispose();
+			materials?.Dispose();
 			materials = null;
-			coatings.Dispose();
+			coatings?.Dispose();
 			coatings = null;
 		}
 

@@ -154,9 +154,11 @@ namespace ZalsaNia.Cad.Drafting.Automating
 		{
 			// Connect builds the three channels one after another with no rollback. If creating
 			// the tables or annotations channel throws, draftings is already assigned, so
-			// IsConnected reports true and Disconnect will later call Dispose on a null tables or
-			// annotations field. Each channel is constructed from the same base host instance, so
-			// all three services share whatever connection state that host holds.
+			// IsConnected reports true and Disconnect skips the null tables or annotations
+			// field. Each channel is constructed from the same base host instance, so
+			// all three services share whatever connection state that host holds. The channels of
+			// an earlier Connect are disposed first.
+			Disconnect();
 			draftings = new HostChannel<IDraftings>(zalsaNiaHostInstance);
 			// The tables channel is opened on every Connect, even though ITables is marked as
 			// available only from 7.16 while the drafting host itself is marked from 7.10. The
@@ -178,9 +180,8 @@ namespace ZalsaNia.Cad.Drafting.Automating
 		/// </summary>
 		public void Disconnect()
 		{
-			// The guard looks only at draftings. Every later line assumes that tables and
-			// annotations are non-null whenever draftings is non-null, which holds only when
-			// Connect finished all three assignments.
+			// The guard looks only at draftings. Tables and annotations may still be null when
+			// Connect did not finish all three assignments.
 			if (!IsConnected)
 				return;
 			// Each channel is disposed and then its field is cleared before the next one is
@@ -192,9 +193,9 @@ namespace ZalsaNia.Cad.Drafting.Automating
 			// Once this field is null, IsConnected already reports false, even though the tables
 			// and annotations channels below are still open until their own Dispose calls finish.
 			draftings = null;
-			tables.Dispose();
+			tables?.Dispose();
 			tables = null;
-			annotations.Dispose();
+			annotations?.Dispose();
 			annotations = null;
 		}
 	}
