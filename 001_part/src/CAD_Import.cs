@@ -23,19 +23,17 @@ class CAD_Import_Base
             {
                 // get first project ID
                 List<PdmObjectId> projIds = ZalsaNiaHost.Pdm.GetProjects(true, false);
-                string formatId = string.Empty;
                 // GetProjects(true, false) may return nothing. The import always goes into the
                 // first project returned.
                 if(projIds.Count > 0) // found projects?
                 {
-                    formatId = projIds[0].Id;
-                    PdmObjectId projId = new PdmObjectId(formatId);
+                    PdmObjectId projId = new PdmObjectId(projIds[0].Id);
                     
                     List<string> cadWarnings;
-                    List<DocumentId> messageLog;
+                    List<DocumentId> badDocuments;
                     // Import replaces the caller's list through the ref parameter. Warnings and
-                    // the message log are discarded.
-                    importedDocs = ZalsaNiaHost.Documents.Import(filterId, cadFile, projId, out cadWarnings, out messageLog);
+                    // bad documents are discarded.
+                    importedDocs = ZalsaNiaHost.Documents.Import(filterId, cadFile, projId, out cadWarnings, out badDocuments);
                 } 
                 else
                 {
@@ -111,15 +109,14 @@ class CAD_Import_Base
         }
         catch (Exception ex)
         {
-            string s = ex.ToString();
-            MessageBox.Show(s, null, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(ex.ToString(), null, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         return ret;
     }
         
     /// <summary>
-    /// Initiliase API 
+    /// Initialise API 
     /// </summary>
     protected CAD_Import_Base()
     {
@@ -149,8 +146,7 @@ class CAD_Import_Base
         }
         catch(Exception ex)
         {
-            string s = ex.ToString();
-            MessageBox.Show(s, null, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(ex.ToString(), null, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
     }
@@ -200,24 +196,21 @@ class CAD_Import_Base
     {
         int apiVerInt = ZalsaNiaHost.Application.Version;
 
-        string s = apiVerInt.ToString();
-
-        int multipliy = 0;
-        multipliy = 1000;
+        int multiplier = 1000;
 
         // SP
-        this.m_apiVerSP = apiVerInt % multipliy;
-        apiVerInt /= multipliy;
+        this.m_apiVerSP = apiVerInt % multiplier;
+        apiVerInt /= multiplier;
 
         // sub
-        multipliy = 1000;
-        this.m_apiVerSub = apiVerInt % multipliy;
-        apiVerInt /= multipliy;
+        multiplier = 1000;
+        this.m_apiVerSub = apiVerInt % multiplier;
+        apiVerInt /= multiplier;
 
         // minor
-        multipliy = 100;
-        this.m_apiVerMinor = apiVerInt % multipliy;
-        apiVerInt /= multipliy;
+        multiplier = 100;
+        this.m_apiVerMinor = apiVerInt % multiplier;
+        apiVerInt /= multiplier;
 
         // major
         this.m_apiVerMajor = apiVerInt;
@@ -255,15 +248,15 @@ class CAD_Import_Base
             // several importers handle the same extension.
             for (int u = 0; u < numFilter && ret < 0; u++)
             {
-                string name = string.Empty;
+                string name;
                 string[] fileTypes;
 
                 ZalsaNiaHost.Application.GetImporterFileType(u, out name, out fileTypes);
 
                 // iterate extensions
-                for(int var = 0; var < fileTypes.Length; var++)
+                for(int i = 0; i < fileTypes.Length; i++)
                 {
-                    string ext = fileTypes[var];
+                    string ext = fileTypes[i];
                     // Extensions reported by the host are lowered before comparing, so the filter
                     // argument must already be lower case, with the leading dot, to match.
                     ext = ext.ToLower();
@@ -280,7 +273,7 @@ class CAD_Import_Base
 
     }
         
-    private int m_apiVerMajor;      // APT: major version (e.g. 7 for SP 7.8)
+    private int m_apiVerMajor;      // API: major version (e.g. 7 for SP 7.8)
     private int m_apiVerMinor;      // API: minor version (e.g. 8 for SP 7.8)
     private int m_apiVerSub;        // API: sub version
     private int m_apiVerSP;         // API: SP version
@@ -345,15 +338,13 @@ class CAD_Import_ZalsaNia_7_8 : CAD_Import_Base    // TS 7.8
                 
                 // get first project ID
                 List<PdmObjectId> projIds = ZalsaNiaHost.Pdm.GetProjects(true, false);
-                string formatId = string.Empty;
                 if(projIds.Count > 0) // found projects?
                 {
-                    formatId = projIds[0].Id;
-                    PdmObjectId projId = new PdmObjectId(formatId);
+                    PdmObjectId projId = new PdmObjectId(projIds[0].Id);
                     
                     List<string> cadWarnings;
-                    List<DocumentId> messageLog;
-                    importedDocs = ZalsaNiaHost.Documents.ImportWithOptions(filterId, options, cadFile, projId, out cadWarnings, out messageLog);
+                    List<DocumentId> badDocuments;
+                    importedDocs = ZalsaNiaHost.Documents.ImportWithOptions(filterId, options, cadFile, projId, out cadWarnings, out badDocuments);
                 } 
                 else
                 {
