@@ -9,11 +9,6 @@ using Point2D = ZalsaNia.Kernel.Automating.Point2D;
 using Axis3D = ZalsaNia.Kernel.Automating.Axis3D;
 using Direction3D = ZalsaNia.Kernel.Automating.Direction3D;
 using ZalsaNia.Kernel.Automating;
-using System.Security.Principal;
-using System.Runtime.CompilerServices;
-using System.Windows.Media.Media3D;
-using System.Windows.Controls.Primitives;
-using System.Diagnostics.Eventing.Reader;
 using Plane3D = ZalsaNia.Kernel.Automating.Plane3D;
 using Frame3D = ZalsaNia.Kernel.Automating.Frame3D;
 using ZalsaNia.Cad.Design.Automating;
@@ -155,17 +150,17 @@ namespace PelraNia
             // the axis.
             foreach (ElementId id in Selectors.EvaluateSelector(inDocId, psa.S))
             {
-                ElementId Sk = ZalsaNiaHost.Sketches2D.CreateSketchIn3D(inDocId, plane,
+                ElementId sketch = ZalsaNiaHost.Sketches2D.CreateSketchIn3D(inDocId, plane,
                     point, false, direction);
 
                 // Building and silhouette calls are only valid between StartModification and
                 // EndModification on the same sketch.
-                ZalsaNiaHost.Sketches2D.StartModification(Sk);
-                ZalsaNiaHost.Sketches2D.CreateBuildingOperation(Sk);
+                ZalsaNiaHost.Sketches2D.StartModification(sketch);
+                ZalsaNiaHost.Sketches2D.CreateBuildingOperation(sketch);
                 ZalsaNiaHost.Sketches2D.CreateRevolvedSilhouette(new SmartShape(SmartShapeType.Basic, id), axis, false);
                 ZalsaNiaHost.Sketches2D.EndModification();
 
-                yield return Sk;
+                yield return sketch;
             }
         }
         /// <summary>
@@ -192,12 +187,12 @@ namespace PelraNia
 
             Point3D O = pf.O.GetPoint3D();
 
-            ElementId Sk = ZalsaNiaHost.Sketches2D.CreateSketchIn3D(docId, new SmartPlane3D(pf.P.Plane3D(), MinAbsCoord, MaxAbsCoord, MinAbsCoord, MaxAbsCoord), new SmartPoint3D(O),
+            ElementId sketch = ZalsaNiaHost.Sketches2D.CreateSketchIn3D(docId, new SmartPlane3D(pf.P.Plane3D(), MinAbsCoord, MaxAbsCoord, MinAbsCoord, MaxAbsCoord), new SmartPoint3D(O),
                 true, new SmartDirection3D(pf.VX.GetDirection3D(), O));
 
             System.Diagnostics.Debug.WriteLine("Sketch Created");
 
-            ZalsaNiaHost.Sketches2D.StartModification(Sk);
+            ZalsaNiaHost.Sketches2D.StartModification(sketch);
 
             System.Diagnostics.Debug.WriteLine("Sketch Modification started");
 
@@ -245,7 +240,7 @@ namespace PelraNia
 
             System.Diagnostics.Debug.WriteLine("Sketch Modification ended");
 
-            return Sk;
+            return sketch;
         }
 
         /// <summary>
@@ -253,9 +248,9 @@ namespace PelraNia
         /// </summary>
         static internal void ImplementFunction(this ZalsaNiaFunction tsFunct, DocumentId inDocId, int inOccurence)
         {
-            System.Diagnostics.Debug.WriteLine("Implementing " + ((ZalsaNiaFunction)tsFunct).GetType().Name);
+            System.Diagnostics.Debug.WriteLine("Implementing " + tsFunct.GetType().Name);
 
-            FunctionUidAttribute attr = ((ZalsaNiaFunction)tsFunct).GetType().GetCustomAttributes(true).
+            FunctionUidAttribute attr = tsFunct.GetType().GetCustomAttributes(true).
                 FirstOrDefault(obj => obj is FunctionUidAttribute) as FunctionUidAttribute;
             if (attr != null)
             {
@@ -274,12 +269,12 @@ namespace PelraNia
                 if (tsFunct is CollisionAnalysisShape)
                 {
                     ProvideFunctionToShapes(Selectors.EvaluateSelector(inDocId, ((CollisionAnalysisShape)tsFunct).S), tpl);
-                    System.Diagnostics.Debug.WriteLine("Function " + ((ZalsaNiaFunction)tsFunct).GetType().Name + " Implemented");
+                    System.Diagnostics.Debug.WriteLine("Function " + tsFunct.GetType().Name + " Implemented");
                 }
                 else if (tsFunct is CuttingShape)
                 {
                     ProvideFunctionToShapes(Selectors.EvaluateSelector(inDocId, ((CuttingShape)tsFunct).S), tpl);
-                    System.Diagnostics.Debug.WriteLine("Function " + ((ZalsaNiaFunction)tsFunct).GetType().Name + " Implemented");
+                    System.Diagnostics.Debug.WriteLine("Function " + tsFunct.GetType().Name + " Implemented");
                 }
                 else if (tsFunct is CollisionAnalysisRevolutionShape)
                 {
@@ -304,15 +299,15 @@ namespace PelraNia
             ids = new Dictionary<String, List<ElementId>>();
             // Ids are keyed by property name, and ImplementFunction looks them up again by that
             // same name.
-            props = ((ZalsaNiaFunction)tsFunct).GetType().GetProperties();
+            props = tsFunct.GetType().GetProperties();
 
             foreach (PropertyInfo prop in props)
             {
                 object val = prop.GetValue(tsFunct);
                 if (val is ProfileByEntities)
                 {
-                    ElementId Sk = SketchByEntities((ProfileByEntities)val, inDocId);
-                    ids.Add(prop.Name, new List<ElementId>() { Sk });
+                    ElementId sketch = SketchByEntities((ProfileByEntities)val, inDocId);
+                    ids.Add(prop.Name, new List<ElementId>() { sketch });
                 }
                 if (val is ProfileByShapesAndAxis)
                 {
@@ -325,14 +320,14 @@ namespace PelraNia
         {
             // Searches by domain and name from the PDM root; an empty id means no such function
             // document.
-            PdmObjectId did = ZalsaNiaHost.Pdm.SearchDocumentByUniversalId(PdmObjectId.Empty, attr.Domain, attr.Name);
-            if (did.IsEmpty)
+            PdmObjectId functionDocumentId = ZalsaNiaHost.Pdm.SearchDocumentByUniversalId(PdmObjectId.Empty, attr.Domain, attr.Name);
+            if (functionDocumentId.IsEmpty)
             {
                 throw new FunctionNotFoundException(attr.Domain + "." + attr.Name);
             }
             else
             {
-                return ZalsaNiaHost.Documents.GetDocument((PdmObjectId)did);
+                return ZalsaNiaHost.Documents.GetDocument(functionDocumentId);
             }
         }
 
@@ -410,14 +405,14 @@ namespace PelraNia
                 // A publishing is paired with the property whose space-free name equals it,
                 // without regard to case; publishings with no match or with a null value are left
                 // untouched.
-                ZalsaNiaElement ts_elem = props.FirstOrDefault(prop => prop.Name.Replace(" ", "").Equals(publishingName, StringComparison.CurrentCultureIgnoreCase))?.
+                ZalsaNiaElement element = props.FirstOrDefault(prop => prop.Name.Replace(" ", "").Equals(publishingName, StringComparison.CurrentCultureIgnoreCase))?.
                     GetValue(f) as ZalsaNiaElement;
-                if (ts_elem != null)
+                if (element != null)
                 {
                     // Runs before the Profile check so a material category held as an integer is
                     // published as an enumeration.
-                    ts_elem = HandleSpecialCase(publishingName, ts_elem);
-                    if (ts_elem is Profile) // A Profile cannot be filled in. It is the input parameters that have to be filled
+                    element = HandleSpecialCase(publishingName, element);
+                    if (element is Profile) // A Profile cannot be filled in. It is the input parameters that have to be filled
                     {
                         string propName = props.FirstOrDefault(prop => prop.Name.Replace(" ", "").Equals(publishingName, StringComparison.CurrentCultureIgnoreCase))?.Name;
                         if (propName != null)
@@ -425,23 +420,23 @@ namespace PelraNia
                                 new SmartSection3D(elt.IsEmpty ? ids[propName].First() : elt));
                     }
                     else
-                        (ts_elem).FillDispatch(pubid);
+                        element.FillDispatch(pubid);
                 }
             }
         }
 
-        private static ZalsaNiaElement HandleSpecialCase(string pubName, ZalsaNiaElement ts_elem)
+        private static ZalsaNiaElement HandleSpecialCase(string pubName, ZalsaNiaElement element)
         {
   
             // pubName arrives already stripped of spaces and upper-cased, so this exact comparison
             // holds.
-            if (pubName == "CUTTINGTOOLMATERIALCATEGORY" && ts_elem is IntegerValue)
+            if (pubName == "CUTTINGTOOLMATERIALCATEGORY" && element is IntegerValue)
             {
                 System.Diagnostics.Debug.WriteLine("CUTTINGTOOLMATERIALCATEGORY is Special");
-                return new CuttingMaterialCategory(((IntegerValue)ts_elem).Value);
+                return new CuttingMaterialCategory(((IntegerValue)element).Value);
             }
 
-            return ts_elem;
+            return element;
         }
 
     }
@@ -459,12 +454,12 @@ namespace PelraNia
         internal FunctionUidAttribute attr;
         internal DocumentId functionDocId;
 
-        internal InfoTuple(DocumentId d, int i, FunctionUidAttribute a, DocumentId fdi)
+        internal InfoTuple(DocumentId inDocId, int inOccurence, FunctionUidAttribute attr, DocumentId functionDocId)
         {
-            inDocId = d;
-            inOccurence = i;
-            attr = a;            
-            functionDocId = fdi;
+            this.inDocId = inDocId;
+            this.inOccurence = inOccurence;
+            this.attr = attr;
+            this.functionDocId = functionDocId;
         }
     }
 }

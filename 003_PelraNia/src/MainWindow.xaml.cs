@@ -1,4 +1,3 @@
-using PelraNia;
 using Microsoft.Win32;
 using System.Collections.Generic;
 using System.Windows;
@@ -39,7 +38,7 @@ namespace PelraNia
             }
         }
 
-        private void Import2_Click(object sender, RoutedEventArgs e)
+        private void Import_Click(object sender, RoutedEventArgs e)
         {
             var im = new ToolImporter();
             // An unset check box counts as false.

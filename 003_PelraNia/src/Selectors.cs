@@ -8,7 +8,6 @@ using Point2D = ZalsaNia.Kernel.Automating.Point2D;
 using Axis3D = ZalsaNia.Kernel.Automating.Axis3D;
 using Direction3D = ZalsaNia.Kernel.Automating.Direction3D;
 using ZalsaNia.Kernel.Automating;
-using System.Runtime.CompilerServices;
 
 namespace PelraNia
 {

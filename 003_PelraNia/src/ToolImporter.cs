@@ -16,10 +16,10 @@ namespace PelraNia
         /// Each rule has the form "r;g;b-r;g;b", source colour then target colour; each component
         /// must fit a byte (0 to 255) or byte.Parse throws.
         /// </summary>
-        private static readonly Regex decode = new("(\\d+);(\\d+);(\\d+)-(\\d+);(\\d+);(\\d+)");
+        private static readonly Regex colorRule = new("(\\d+);(\\d+);(\\d+)-(\\d+);(\\d+);(\\d+)");
         private const string ToolRevisionParameterName = "Tool_Revision";
         private const string UniversalIdDomainName = "Telvizo";
-        private PdmObjectId telvizo_lib = PdmObjectId.Empty;
+        private PdmObjectId telvizoLibrary = PdmObjectId.Empty;
         private readonly List<KeyValue> importerOptions;
         private readonly SortedSet<string> typesToDelete;
 
@@ -67,7 +67,7 @@ namespace PelraNia
             ZalsaNiaHost.Elements.SetName(revision, ToolRevisionParameterName);
         }
 
-        void ImportToolIntoDocument(PdmObjectId existing_tool, DocumentId inDoc, ZalsaNiaTool tool, string tmpDir, int step_importer)
+        void ImportToolIntoDocument(PdmObjectId existingTool, DocumentId inDoc, ZalsaNiaTool tool, string tmpDir, int stepImporter)
         {
             if (!string.IsNullOrEmpty(tool.Assigned3DFile))
             {
@@ -91,7 +91,7 @@ namespace PelraNia
                         );
 
                         // import 3d model
-                        ZalsaNiaHost.Documents.IncludeWithOptions(step_importer, importerOptions, path3d, inDoc, out var warnings, out var errors);
+                        ZalsaNiaHost.Documents.IncludeWithOptions(stepImporter, importerOptions, path3d, inDoc, out var warnings, out var errors);
                         // An unreadable model leaves the document unsaved and not checked in, so
                         // the tool is imported again next time.
                         if (errors.Count > 0)
@@ -123,8 +123,8 @@ namespace PelraNia
                         // in from its saved state and then released.
                         ZalsaNiaHost.Documents.Save(inDoc);
                         ZalsaNiaHost.Documents.Close(inDoc, false, false);
-                        ZalsaNiaHost.Pdm.CheckIn(existing_tool, true); // force check in
-                        ZalsaNiaHost.Pdm.SetLifeCycleMainState(existing_tool, PdmLifeCycleMainState.Validated);
+                        ZalsaNiaHost.Pdm.CheckIn(existingTool, true); // force check in
+                        ZalsaNiaHost.Pdm.SetLifeCycleMainState(existingTool, PdmLifeCycleMainState.Validated);
                     }
                     else
                     {
@@ -141,18 +141,18 @@ namespace PelraNia
                 // Rules that are null or do not match the pattern are skipped.
                 if (replace != null)
                 {
-                    var match = decode.Match(replace);
+                    var match = colorRule.Match(replace);
                     if (match.Success)
                     {
-                        var src_color = new Color(byte.Parse(match.Groups[1].Value), byte.Parse(match.Groups[2].Value), byte.Parse(match.Groups[3].Value));
-                        Color tgt_color = new(byte.Parse(match.Groups[4].Value), byte.Parse(match.Groups[5].Value), byte.Parse(match.Groups[6].Value));
+                        var sourceColor = new Color(byte.Parse(match.Groups[1].Value), byte.Parse(match.Groups[2].Value), byte.Parse(match.Groups[3].Value));
+                        Color targetColor = new(byte.Parse(match.Groups[4].Value), byte.Parse(match.Groups[5].Value), byte.Parse(match.Groups[6].Value));
                         // Rules run in setting order on the live colours, so "1;2;3-4;5;6"
                         // followed by "4;5;6-7;8;9" ends with 7;8;9 on elements that started as
                         // 1;2;3.
                         foreach (ElementId elt in ZalsaNiaHost.Elements.GetElements(inDoc)
-                            .Where(elt1 => ZalsaNiaHost.Elements.HasColor(elt1) && ZalsaNiaHost.Elements.GetColor(elt1) == src_color))
+                            .Where(shape => ZalsaNiaHost.Elements.HasColor(shape) && ZalsaNiaHost.Elements.GetColor(shape) == sourceColor))
                         {
-                            ZalsaNiaHost.Elements.SetColor(elt, tgt_color);
+                            ZalsaNiaHost.Elements.SetColor(elt, targetColor);
                         }
                     }
                 }
@@ -167,19 +167,19 @@ namespace PelraNia
                 foreach (var name in path.Split('\\'))
                 {
                     ZalsaNiaHost.Pdm.GetConstituents(ret, out var folders, out var _);
-                    bool search = false;
-                    foreach (var fol_id in folders)
+                    bool found = false;
+                    foreach (var folderId in folders)
                     {
-                        if (ZalsaNiaHost.Pdm.GetName(fol_id) == name)
+                        if (ZalsaNiaHost.Pdm.GetName(folderId) == name)
                         {
-                            ret = fol_id;
-                            search = true;
+                            ret = folderId;
+                            found = true;
                         }
                     }
                     // A missing path segment is created under the current folder, so every later
                     // segment is then created fresh too; a path "A\B\C" with only "A" present
                     // creates B and then C inside it.
-                    if (!search)
+                    if (!found)
                     {
                         ret = ZalsaNiaHost.Pdm.CreateFolder(ret, name);
                     }
@@ -191,12 +191,12 @@ namespace PelraNia
             return libid;
         }
 
-        void ImportTool(ZalsaNiaTool tool, bool doForceUpdate, string tmpDir, int step_importer)
+        void ImportTool(ZalsaNiaTool tool, bool doForceUpdate, string tmpDir, int stepImporter)
         {
-            var search = ZalsaNiaHost.Pdm.SearchDocumentByUniversalId(telvizo_lib, UniversalIdDomainName, tool.ToolId);
+            var search = ZalsaNiaHost.Pdm.SearchDocumentByUniversalId(telvizoLibrary, UniversalIdDomainName, tool.ToolId);
             if (search.IsEmpty)
             {
-                search = ZalsaNiaHost.Pdm.CreateDocument(FindFolderInLib(telvizo_lib, tool.PathInLibrary), ".TopPrt", false);
+                search = ZalsaNiaHost.Pdm.CreateDocument(FindFolderInLib(telvizoLibrary, tool.PathInLibrary), ".TopPrt", false);
             }
 
             DocumentId inDoc = ZalsaNiaHost.Documents.GetDocument(search);
@@ -205,7 +205,7 @@ namespace PelraNia
             // finished, so the tool is always imported in that case.
             if (rev.IsEmpty)
             {
-                ImportToolIntoDocument(search, inDoc, tool, tmpDir, step_importer);
+                ImportToolIntoDocument(search, inDoc, tool, tmpDir, stepImporter);
             }
             else
             {
@@ -214,7 +214,7 @@ namespace PelraNia
                 // revision leaves the document untouched.
                 if (ZalsaNiaHost.Parameters.GetTextValue(rev) != tool.Revision || doForceUpdate)
                 {
-                    ImportToolIntoDocument(search, inDoc, tool, tmpDir, step_importer);
+                    ImportToolIntoDocument(search, inDoc, tool, tmpDir, stepImporter);
                 }
             }
         }
@@ -247,16 +247,16 @@ namespace PelraNia
         public string ImportFile(string fileName, bool forceUpdate)
         {
             var tmpDir = GetTemporaryDirectory();
-            string json_file = null;
+            string jsonFile = null;
             string error = string.Empty;
             try
             {
                 ZipFile.ExtractToDirectory(fileName, tmpDir);
-                json_file = Directory.EnumerateFiles(tmpDir, "*.json", SearchOption.AllDirectories).FirstOrDefault();
-                if (!string.IsNullOrEmpty(json_file))
+                jsonFile = Directory.EnumerateFiles(tmpDir, "*.json", SearchOption.AllDirectories).FirstOrDefault();
+                if (!string.IsNullOrEmpty(jsonFile))
                 {
                     var js = new DataContractJsonSerializer(typeof(ToolList));
-                    using (FileStream jf = new(Path.Combine(tmpDir, json_file), FileMode.Open))
+                    using (FileStream jf = new(Path.Combine(tmpDir, jsonFile), FileMode.Open))
                     {
                         if (js.ReadObject(jf) is ToolList toolList)
                         {
@@ -272,14 +272,14 @@ namespace PelraNia
                             // Projects in the Deleted state are ignored, so a deleted library leads to
                             // a new project being created with the same name.
                             var telvizos = ZalsaNiaHost.Pdm.SearchProjectByName("Telvizo Library").Where(id => ZalsaNiaHost.Pdm.GetState(id) != PdmObjectState.Deleted);
-                            telvizo_lib = telvizos.Any() ? telvizos.First() : ZalsaNiaHost.Pdm.CreateProject("Telvizo Library", true);
+                            telvizoLibrary = telvizos.Any() ? telvizos.First() : ZalsaNiaHost.Pdm.CreateProject("Telvizo Library", true);
 
-                            var step_importer = FindStepImporter();
-                            if (step_importer != -1)
+                            var stepImporter = FindStepImporter();
+                            if (stepImporter != -1)
                             {
                                 foreach (var tool in toolList.ToolsList)
                                 {
-                                    ImportTool(tool, doForceUpdate: forceUpdate, tmpDir, step_importer);
+                                    ImportTool(tool, doForceUpdate: forceUpdate, tmpDir, stepImporter);
                                 }
                             }
                         }
@@ -290,7 +290,7 @@ namespace PelraNia
             {
                 // Disconnect runs only when a JSON file was found; the temporary folder is deleted
                 // in every case, also when an exception is thrown above.
-                if (!string.IsNullOrEmpty(json_file))
+                if (!string.IsNullOrEmpty(jsonFile))
                 {
                     ZalsaNiaHost.Disconnect();
                     ZalsaNiaDesignHost.Disconnect();
@@ -303,13 +303,13 @@ namespace PelraNia
 
         ZalsaNiaFunction ProcessObsolete(ZalsaNiaFunction func, CuttingRevolutionByShapeAndAxis cr)
         {
-            if (func is CuttingRevolutionByShapeAndAxis old_revolution)
+            if (func is CuttingRevolutionByShapeAndAxis oldRevolution)
             {
-                return new CuttingRevolutionShape { RevolutionSection = (Profile) new ProfileByShapesAndAxis(old_revolution.A, old_revolution.P, old_revolution.S) };
+                return new CuttingRevolutionShape { RevolutionSection = new ProfileByShapesAndAxis(oldRevolution.A, oldRevolution.P, oldRevolution.S) };
             }
-            else if (func is CollisionAnalysisRevolutionByShapeAndAxis old_analysis)
+            else if (func is CollisionAnalysisRevolutionByShapeAndAxis oldAnalysis)
             {
-                return new CollisionAnalysisRevolutionShape { RevoluteSection = (Profile) new ProfileByShapesAndAxis(old_analysis.A, old_analysis.P, old_analysis.S) };
+                return new CollisionAnalysisRevolutionShape { RevoluteSection = new ProfileByShapesAndAxis(oldAnalysis.A, oldAnalysis.P, oldAnalysis.S) };
             }
             else if (func is SpecialMill mill)
             {
