@@ -11,10 +11,10 @@ namespace PelraNia
         /// <summary>
         /// The arguments come in domain, name order, the reverse of the property order below.
         /// </summary>
-        public FunctionUidAttribute(string dom, string nam)
+        public FunctionUidAttribute(string domain, string name)
         {
-            Name = nam;
-            Domain = dom;
+            Name = name;
+            Domain = domain;
         }
 
         public string Name { get; }

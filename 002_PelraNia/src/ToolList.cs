@@ -1,4 +1,3 @@
-#pragma warning disable CS3021
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 
@@ -11,9 +10,9 @@ namespace PelraNia
         /// The import identifier is stored as given, without validation. The DataContractSerializer
         /// skips this constructor when deserializing.
         /// </summary>
-        public ToolList(string importid) 
+        public ToolList(string importId) 
         {
-            ImportId = importid;
+            ImportId = importId;
             // Starts empty for building. A deserialized list may hold null here if the data
             // omitted the member.
             ToolsList = new Collection<ZalsaNiaTool>();

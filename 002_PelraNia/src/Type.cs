@@ -308,7 +308,7 @@ namespace PelraNia
             if (other != null)
                 return Math.Sqrt(((other.X - X) * (other.X - X)) + (other.Y - Y) * (other.Y - Y));
             else
-                throw new ArgumentNullException("other");
+                throw new ArgumentNullException(nameof(other));
         }
     }
 

@@ -1,8 +1,5 @@
-#pragma warning disable CS3021
 using System.Collections.ObjectModel;
-using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
-using System.Runtime.CompilerServices;
 namespace PelraNia
 {
     // Data contract for one imported tool. Each KnownType entry lets the DataContractSerializer
