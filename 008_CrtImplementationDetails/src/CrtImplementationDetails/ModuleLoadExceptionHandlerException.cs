@@ -19,8 +19,7 @@ namespace CrtImplementationDetails
 		/// </summary>
 		protected ModuleLoadExceptionHandlerException(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
-			string name = "NestedException";
-			this.NestedException = (System.Exception)info.GetValue(name, typeof(System.Exception));
+			this.NestedException = (System.Exception)info.GetValue("NestedException", typeof(System.Exception));
 		}
 
 		public ModuleLoadExceptionHandlerException(string message, System.Exception innerException, System.Exception nestedException) : base(message, innerException)
@@ -65,7 +64,7 @@ namespace CrtImplementationDetails
 			};
 			// The placeholders are: 0 for the type, 1 for the message, 2 for the primary exception
 			// and 3 for the nested exception.
-			return string.Format("\n{0}: {1}\n--- Start of primary exception ---\n{2}\n--- End of primary exception ---\n\n--- Start of nested exception ---\n{3}\n--- End of nested exception ---\n", args);
+			return string.Format(formatString, args);
 		}
 
 		[SecurityCritical]

@@ -1,6 +1,6 @@
 using System;
 
-namespace vc.cppcli.attributes.Unit4
+namespace vc.cppcli.attributes
 {
 	/// <summary>
 	/// The attribute holds no data. The name argument is discarded.
