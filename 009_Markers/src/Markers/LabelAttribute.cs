@@ -1,6 +1,6 @@
 using System;
 
-namespace Markers.Group2
+namespace Markers
 {
 	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple=true)]
 	internal class LabelAttribute : Attribute

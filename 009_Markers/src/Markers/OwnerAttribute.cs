@@ -1,6 +1,6 @@
 using System;
 
-namespace Markers.Group5
+namespace Markers
 {
 	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple=true)]
 	internal class OwnerAttribute : Attribute

@@ -1,6 +1,6 @@
 using System;
 
-namespace Markers.Group6
+namespace Markers
 {
 	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple=true)]
 	internal class ReviewAttribute : Attribute

@@ -1,6 +1,6 @@
 using System;
 
-namespace Markers.Group3
+namespace Markers
 {
 	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple=true)]
 	internal class TagAttribute : Attribute

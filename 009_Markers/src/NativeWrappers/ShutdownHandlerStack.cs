@@ -20,12 +20,12 @@ namespace NativeWrappers
 		[SecuritySafeCritical]
 		internal void Register(EventHandler handler)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
 				RuntimeHelpers.PrepareConstrainedRegions();
-				Monitor.Enter(ShutdownHandlerStack.syncRoot, ref flag);
+				Monitor.Enter(ShutdownHandlerStack.syncRoot, ref lockTaken);
 				// Preparing the delegate up front lets it run at shutdown without needing
 				// compilation inside the constrained region.
 				RuntimeHelpers.PrepareDelegate(handler);
@@ -33,7 +33,7 @@ namespace NativeWrappers
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(ShutdownHandlerStack.syncRoot);
 				}
@@ -61,12 +61,12 @@ namespace NativeWrappers
 		[PrePrepareMethod]
 		private void RunHandlers(object sender, EventArgs e)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
 				RuntimeHelpers.PrepareConstrainedRegions();
-				Monitor.Enter(ShutdownHandlerStack.syncRoot, ref flag);
+				Monitor.Enter(ShutdownHandlerStack.syncRoot, ref lockTaken);
 				IEnumerator enumerator = base.GetEnumerator();
 				try
 				{
@@ -87,7 +87,7 @@ namespace NativeWrappers
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(ShutdownHandlerStack.syncRoot);
 				}

@@ -38,43 +38,42 @@ namespace c
 
 		public override string ToString()
 		{
-			string text;
+			string nestedText;
 			// Null parts become empty strings, so the format always receives four non-null
 			// arguments.
 			if (this.NestedException != null)
 			{
-				text = this.NestedException.ToString();
+				nestedText = this.NestedException.ToString();
 			}
 			else
 			{
-				text = string.Empty;
+				nestedText = string.Empty;
 			}
-			string text2;
+			string innerText;
 			if (this.InnerException != null)
 			{
-				text2 = this.InnerException.ToString();
+				innerText = this.InnerException.ToString();
 			}
 			else
 			{
-				text2 = string.Empty;
+				innerText = string.Empty;
 			}
-			string arg;
+			string message;
 			if (this.Message != null)
 			{
-				arg = this.Message;
+				message = this.Message;
 			}
 			else
 			{
-				arg = string.Empty;
+				message = string.Empty;
 			}
-			string text3 = string.Format("\n{0}: {1}\n--- Start of primary exception ---\n{2}\n--- End of primary exception ---\n\n--- Start of nested exception ---\n{3}\n--- End of nested exception ---\n", new object[]
+			return string.Format(formatString, new object[]
 			{
 				base.GetType(),
-				arg,
-				text2,
-				text
+				message,
+				innerText,
+				nestedText
 			});
-			return text3;
 		}
 
 		[SecurityCritical]
