@@ -289,8 +289,8 @@ namespace ZalsaNia.Cad.Drafting.Automating
 		/// </summary>
 		public static void Connect()
 		{
-			// Connect is not guarded against repeat calls. A second call replaces the three
-			// channel fields with new ones without disposing the earlier channels.
+			// Connect is not guarded against repeat calls. A second call disposes the earlier
+			// channels and replaces the three channel fields with new ones.
 			hostInstance.Connect();
 		}
 		
@@ -444,7 +444,7 @@ namespace ZalsaNia.Cad.Drafting.Automating
 		PdmObjectId CreateDocument(PdmObjectId inContainerId, DocumentId inTemplateId, DocumentId inSourceId);
 		
 		/// <summary>
-		/// Get the projection mode used to lodate drafting projections.
+		/// Get the projection mode used to locate drafting projections.
 		/// <para>(This feature is available since ZalsaNia 7.10)</para>
 		/// <para>¦7.10¦</para>
 		/// </summary>
