@@ -53,9 +53,9 @@ namespace ZalsaNia.Kernel.Automating
             else
             {
                 // The client's port and name together form the TCP base address.
-                Uri aTcpAdress = new Uri("net.tcp://localhost:" + ZalsaNiaHost.ClientPort.ToString() + "/" + ZalsaNiaHost.ClientName);
+                Uri aTcpAddress = new Uri("net.tcp://localhost:" + ZalsaNiaHost.ClientPort.ToString() + "/" + ZalsaNiaHost.ClientName);
 
-                aServiceHost = new ServiceHost(inClassType, aTcpAdress);
+                aServiceHost = new ServiceHost(inClassType, aTcpAddress);
 
                 NetTcpBinding aTcpBinding = new NetTcpBinding();
                 aTcpBinding.ReaderQuotas.MaxStringContentLength = 10485760;

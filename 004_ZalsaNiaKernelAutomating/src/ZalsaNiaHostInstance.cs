@@ -457,36 +457,36 @@ namespace ZalsaNia.Kernel.Automating
 					{
 						// Then, did it start the process?
 						// First seek ZalsaNia,
-						Process[] topolidProcceses = Process.GetProcessesByName("ZalsaNia");
+						Process[] zalsaNiaProcesses = Process.GetProcessesByName("ZalsaNia");
 
 						// If two found,
-						if (topolidProcceses.Length >= 2)
-							// That's a problem, because we can't know wich one is running,
+						if (zalsaNiaProcesses.Length >= 2)
+							// That's a problem, because we can't know which one is running,
 							throw new Exception("Unable to connect because several ZalsaNia processes are running.");
 
 						// Otherwise, if one found,
-						if (topolidProcceses.Length == 1)
+						if (zalsaNiaProcesses.Length == 1)
 						{
 							// We assume it can only be the one we requested before,
-							process = topolidProcceses[0];
+							process = zalsaNiaProcesses[0];
 						}
 						else
 						{
 							// Otherwise, look for ZalsaNia.vshost
-							Process[] topolidVsHostProcceses = Process.GetProcessesByName("ZalsaNia.vshost");
+							Process[] zalsaNiaVsHostProcesses = Process.GetProcessesByName("ZalsaNia.vshost");
 
 							// If two found,
-							if (topolidVsHostProcceses.Length >= 2)
-								// That's a problem, because we can't know wich one is running,
+							if (zalsaNiaVsHostProcesses.Length >= 2)
+								// That's a problem, because we can't know which one is running,
 								throw new Exception("Unable to connect because several ZalsaNia.vshost processes are running.");
 
 							// Otherwise, if not found,
-							if (topolidVsHostProcceses.Length == 0)
+							if (zalsaNiaVsHostProcesses.Length == 0)
 								// That's a problem, because we can't find any ZalsaNia,
 								throw new Exception("Unable to find ZalsaNia.");
 
 							// We assume it can only be the one we requested before,
-							process = topolidVsHostProcceses[0];
+							process = zalsaNiaVsHostProcesses[0];
 						}
 					}
 				else
@@ -799,15 +799,15 @@ namespace ZalsaNia.Kernel.Automating
 			pdm.Dispose();
 			pdm = null;
 
-			// Diconnect from pdmAdmin,
+			// Disconnect from pdmAdmin,
 			pdmAdmin.Dispose();
 			pdmAdmin = null;
 
-			// Diconnect from pdmWorkflow,
+			// Disconnect from pdmWorkflow,
 			pdmWorkflow.Dispose();
 			pdmWorkflow = null;
 
-			// Diconnect from pdmSecurity,
+			// Disconnect from pdmSecurity,
 			pdmSecurity.Dispose();
 			pdmSecurity = null;
 
