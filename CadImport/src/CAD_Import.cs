@@ -82,12 +82,12 @@ class CAD_Import_Base
             // as CAD_Import_ZalsaNia_7_8 overrides it.
             if(m_apiVerMajor == 7 && m_apiVerMinor >= 17)
             {
-                // TS 7.17 (2023)
+                // ZalsaNia 7.17 (2023)
                 ImportStepFileWithOptions(ref cadFile, ref importedDocs);
             }
             else
             {
-                // TS < 7.17
+                // ZalsaNia < 7.17
                 ImportStepFile(ref cadFile, ref importedDocs);
             }
 
@@ -222,7 +222,7 @@ class CAD_Import_Base
     protected int GetFilterId_STP()
     {
         int ret = GetFilterId(ms_filter_stp);
-        if (this.m_apiVerMajor == 7 && this.m_apiVerMinor >= 7) // TS 7.7 - TS 17.x ?
+        if (this.m_apiVerMajor == 7 && this.m_apiVerMinor >= 7) // ZalsaNia 7.7 - ZalsaNia 17.x ?
         {
             // Filter indices shift by one from 7.7 on, so the index found by extension is adjusted
             // before use. If no importer matched, -1 becomes -2 and still fails the >= 0 check.
@@ -292,15 +292,15 @@ class CAD_Import_Base
 /// Empty subclasses keep the base behaviour. Those deriving from CAD_Import_ZalsaNia_7_8 get the
 /// PMI-enabled import on 7.17 and later.
 /// </summary>
-class CAD_Import_ZalsaNia_7_6 : CAD_Import_Base    // TS 7.6
+class CAD_Import_ZalsaNia_7_6 : CAD_Import_Base    // ZalsaNia 7.6
 {
 };
 
-class CAD_Import_ZalsaNia_7_7 : CAD_Import_Base    // TS 7.7
+class CAD_Import_ZalsaNia_7_7 : CAD_Import_Base    // ZalsaNia 7.7
 {
 };
 
-class CAD_Import_ZalsaNia_7_8 : CAD_Import_Base    // TS 7.8
+class CAD_Import_ZalsaNia_7_8 : CAD_Import_Base    // ZalsaNia 7.8
 {
     /// <summary>
     /// Import a CAD (STEP) file with certain options (after ZalsaNia 7.8.0)
@@ -364,38 +364,38 @@ class CAD_Import_ZalsaNia_7_8 : CAD_Import_Base    // TS 7.8
     }
 };   
 
-class CAD_Import_ZalsaNia_7_9 : CAD_Import_ZalsaNia_7_8    // TS 7.9
+class CAD_Import_ZalsaNia_7_9 : CAD_Import_ZalsaNia_7_8    // ZalsaNia 7.9
 {
 };
 
-class CAD_Import_ZalsaNia_7_10 : CAD_Import_ZalsaNia_7_8    // TS 7.10
+class CAD_Import_ZalsaNia_7_10 : CAD_Import_ZalsaNia_7_8    // ZalsaNia 7.10
 {
 };
 
-class CAD_Import_ZalsaNia_7_11 : CAD_Import_ZalsaNia_7_8    // TS 7.11
+class CAD_Import_ZalsaNia_7_11 : CAD_Import_ZalsaNia_7_8    // ZalsaNia 7.11
 {
 };
 
-class CAD_Import_ZalsaNia_7_12 : CAD_Import_ZalsaNia_7_8    // TS 7.12
+class CAD_Import_ZalsaNia_7_12 : CAD_Import_ZalsaNia_7_8    // ZalsaNia 7.12
 {
 };
 
-class CAD_Import_ZalsaNia_7_13 : CAD_Import_ZalsaNia_7_8    // TS 7.13
+class CAD_Import_ZalsaNia_7_13 : CAD_Import_ZalsaNia_7_8    // ZalsaNia 7.13
 {
 };
 
-class CAD_Import_ZalsaNia_7_14 : CAD_Import_ZalsaNia_7_8    // TS 7.14
+class CAD_Import_ZalsaNia_7_14 : CAD_Import_ZalsaNia_7_8    // ZalsaNia 7.14
 {
 };
 
-class CAD_Import_ZalsaNia_7_15 : CAD_Import_ZalsaNia_7_8    // TS 7.15
+class CAD_Import_ZalsaNia_7_15 : CAD_Import_ZalsaNia_7_8    // ZalsaNia 7.15
 {
 };
 
-class CAD_Import_ZalsaNia_7_16 : CAD_Import_ZalsaNia_7_8    // TS 7.16
+class CAD_Import_ZalsaNia_7_16 : CAD_Import_ZalsaNia_7_8    // ZalsaNia 7.16
 {
 };
 
-class CAD_Import_ZalsaNia_7_17 : CAD_Import_ZalsaNia_7_8    // TS 7.17
+class CAD_Import_ZalsaNia_7_17 : CAD_Import_ZalsaNia_7_8    // ZalsaNia 7.17
 {
 };
