@@ -137,18 +137,18 @@ namespace PelraNia
         /// Lazy: nothing is created until the result is enumerated, and each enumeration builds a
         /// new set of sketches.
         /// </summary>
-        static private IEnumerable<ElementId> SketchesByShapeAndAxis(ProfileByShapesAndAxis psa, DocumentId inDocId)
+        static private IEnumerable<ElementId> SketchesByShapeAndAxis(ProfileByShapesAndAxis profile, DocumentId inDocId)
         {
             // We know we have a plane
-            SmartPlane3D plane = new SmartPlane3D(psa.P.Plane3D(), MinAbsCoord, MaxAbsCoord, MinAbsCoord, MaxAbsCoord);
-            SmartPoint3D point = new SmartPoint3D(psa.P.P.GetPoint3D());
-            SmartDirection3D direction = new SmartDirection3D(psa.A.D.GetDirection3D(), psa.A.P.GetPoint3D());
+            SmartPlane3D plane = new SmartPlane3D(profile.P.Plane3D(), MinAbsCoord, MaxAbsCoord, MinAbsCoord, MaxAbsCoord);
+            SmartPoint3D point = new SmartPoint3D(profile.P.P.GetPoint3D());
+            SmartDirection3D direction = new SmartDirection3D(profile.A.D.GetDirection3D(), profile.A.P.GetPoint3D());
             // The axis bounds are ±0.1 m here, narrower than the ±0.2 m used elsewhere.
-            SmartAxis3D axis = new SmartAxis3D(psa.A.Axis3D(), -0.1, 0.1);
+            SmartAxis3D axis = new SmartAxis3D(profile.A.Axis3D(), -0.1, 0.1);
 
             // One sketch per selected shape, each holding that body's revolved silhouette about
             // the axis.
-            foreach (ElementId id in Selectors.EvaluateSelector(inDocId, psa.S))
+            foreach (ElementId id in Selectors.EvaluateSelector(inDocId, profile.S))
             {
                 ElementId sketch = ZalsaNiaHost.Sketches2D.CreateSketchIn3D(inDocId, plane,
                     point, false, direction);
@@ -167,7 +167,7 @@ namespace PelraNia
         /// Builds one closed polyline sketch from the chained segments; the profile needs at least
         /// one entity, since E[0] is read unguarded.
         /// </summary>
-        static private ElementId SketchByEntities(ProfileByEntities pf, DocumentId docId)
+        static private ElementId SketchByEntities(ProfileByEntities profile, DocumentId docId)
         {
 
 
@@ -183,12 +183,12 @@ namespace PelraNia
             }
 
             System.Diagnostics.Debug.WriteLine("SketchByEntities");
-            System.Diagnostics.Debug.WriteLine("    Profile entities' count is " + pf.E.Count);
+            System.Diagnostics.Debug.WriteLine("    Profile entities' count is " + profile.E.Count);
 
-            Point3D O = pf.O.GetPoint3D();
+            Point3D O = profile.O.GetPoint3D();
 
-            ElementId sketch = ZalsaNiaHost.Sketches2D.CreateSketchIn3D(docId, new SmartPlane3D(pf.P.Plane3D(), MinAbsCoord, MaxAbsCoord, MinAbsCoord, MaxAbsCoord), new SmartPoint3D(O),
-                true, new SmartDirection3D(pf.VX.GetDirection3D(), O));
+            ElementId sketch = ZalsaNiaHost.Sketches2D.CreateSketchIn3D(docId, new SmartPlane3D(profile.P.Plane3D(), MinAbsCoord, MaxAbsCoord, MinAbsCoord, MaxAbsCoord), new SmartPoint3D(O),
+                true, new SmartDirection3D(profile.VX.GetDirection3D(), O));
 
             System.Diagnostics.Debug.WriteLine("Sketch Created");
 
@@ -197,25 +197,25 @@ namespace PelraNia
             System.Diagnostics.Debug.WriteLine("Sketch Modification started");
 
 
-            List<ElementItemId> vert = new List<ElementItemId>() { MakeVertex(pf.E[0].P1) };
+            List<ElementItemId> vert = new List<ElementItemId>() { MakeVertex(profile.E[0].P1) };
 
             System.Diagnostics.Debug.WriteLine("    Created a pointlist with first point");
 
-            PointIn2D last = pf.E[0].P1;
-            for (int i = 0; i < pf.E.Count; i++)
+            PointIn2D last = profile.E[0].P1;
+            for (int i = 0; i < profile.E.Count; i++)
             {
                 // Ends lying within 0.005 of the last kept point are skipped, so the tiny segments
                 // they form are dropped.
-                while (i < pf.E.Count - 1 && pf.E[i].P2.DistanceFrom(last) < 0.005)
+                while (i < profile.E.Count - 1 && profile.E[i].P2.DistanceFrom(last) < 0.005)
                     i++;
                 // Only segments before the last one add a vertex; the last end point is replaced
                 // by the first vertex, which closes the loop.
-                if (i < pf.E.Count - 1)
+                if (i < profile.E.Count - 1)
                 {
-                    vert.Add(MakeVertex(pf.E[i].P2));
-                    last = pf.E[i].P2;
+                    vert.Add(MakeVertex(profile.E[i].P2));
+                    last = profile.E[i].P2;
                 }
-                else if (last.DistanceFrom(pf.E[0].P1) > 0.005)
+                else if (last.DistanceFrom(profile.E[0].P1) > 0.005)
                 {
                     // The first vertex id is reused rather than a new one created, so the polyline
                     // shares one vertex at its start and end.
@@ -246,11 +246,11 @@ namespace PelraNia
         /// <summary>
         /// Types without a FunctionUid attribute are skipped with no error.
         /// </summary>
-        static internal void ImplementFunction(this ZalsaNiaFunction tsFunct, DocumentId inDocId, int inOccurence)
+        static internal void ImplementFunction(this ZalsaNiaFunction function, DocumentId inDocId, int inOccurence)
         {
-            System.Diagnostics.Debug.WriteLine("Implementing " + tsFunct.GetType().Name);
+            System.Diagnostics.Debug.WriteLine("Implementing " + function.GetType().Name);
 
-            FunctionUidAttribute attr = tsFunct.GetType().GetCustomAttributes(true).
+            FunctionUidAttribute attr = function.GetType().GetCustomAttributes(true).
                 FirstOrDefault(obj => obj is FunctionUidAttribute) as FunctionUidAttribute;
             if (attr != null)
             {
@@ -260,50 +260,50 @@ namespace PelraNia
                 System.Diagnostics.Debug.WriteLine("  Filling the profiles");
                 // Sketches have to exist before any function is provided, because section
                 // publishings refer to them by property name.
-                FillProfiles(tsFunct, inDocId, out ids, out props);
+                FillProfiles(function, inDocId, out ids, out props);
 
                 // Throws when the function document cannot be found in the PDM, after the sketches
                 // above have already been created.
-                var tpl = new InfoTuple(inDocId, inOccurence, attr, GetFunctionDocumentInPdm(attr));
+                var info = new InfoTuple(inDocId, inOccurence, attr, GetFunctionDocumentInPdm(attr));
 
-                if (tsFunct is CollisionAnalysisShape)
+                if (function is CollisionAnalysisShape)
                 {
-                    ProvideFunctionToShapes(Selectors.EvaluateSelector(inDocId, ((CollisionAnalysisShape)tsFunct).S), tpl);
-                    System.Diagnostics.Debug.WriteLine("Function " + tsFunct.GetType().Name + " Implemented");
+                    ProvideFunctionToShapes(Selectors.EvaluateSelector(inDocId, ((CollisionAnalysisShape)function).S), info);
+                    System.Diagnostics.Debug.WriteLine("Function " + function.GetType().Name + " Implemented");
                 }
-                else if (tsFunct is CuttingShape)
+                else if (function is CuttingShape)
                 {
-                    ProvideFunctionToShapes(Selectors.EvaluateSelector(inDocId, ((CuttingShape)tsFunct).S), tpl);
-                    System.Diagnostics.Debug.WriteLine("Function " + tsFunct.GetType().Name + " Implemented");
+                    ProvideFunctionToShapes(Selectors.EvaluateSelector(inDocId, ((CuttingShape)function).S), info);
+                    System.Diagnostics.Debug.WriteLine("Function " + function.GetType().Name + " Implemented");
                 }
-                else if (tsFunct is CollisionAnalysisRevolutionShape)
+                else if (function is CollisionAnalysisRevolutionShape)
                 {
                     // One function instance is provided per sketch held under this property name;
                     // the property must be a revolved-shape profile, or the lookup throws.
-                    ProvideFunctionMultiple((CollisionAnalysisRevolutionShape)tsFunct, ids, props, tpl, "RevoluteSection");
+                    ProvideFunctionMultiple(function, ids, props, info, "RevoluteSection");
                 }
-                else if (tsFunct is CuttingRevolutionShape)
+                else if (function is CuttingRevolutionShape)
                 {
-                    ProvideFunctionMultiple((CuttingRevolutionShape)tsFunct, ids, props, tpl, "RevolutionSection");
+                    ProvideFunctionMultiple(function, ids, props, info, "RevolutionSection");
                 }
                 else
                 {
-                    ProvideFunction(tsFunct, ids, props, tpl);
+                    ProvideFunction(function, ids, props, info);
                 }
 
             }
         }
 
-        private static void FillProfiles(ZalsaNiaFunction tsFunct, DocumentId inDocId, out Dictionary<String, List<ElementId>> ids, out PropertyInfo[] props)
+        private static void FillProfiles(ZalsaNiaFunction function, DocumentId inDocId, out Dictionary<String, List<ElementId>> ids, out PropertyInfo[] props)
         {
             ids = new Dictionary<String, List<ElementId>>();
             // Ids are keyed by property name, and ImplementFunction looks them up again by that
             // same name.
-            props = tsFunct.GetType().GetProperties();
+            props = function.GetType().GetProperties();
 
             foreach (PropertyInfo prop in props)
             {
-                object val = prop.GetValue(tsFunct);
+                object val = prop.GetValue(function);
                 if (val is ProfileByEntities)
                 {
                     ElementId sketch = SketchByEntities((ProfileByEntities)val, inDocId);
@@ -339,28 +339,28 @@ namespace PelraNia
                 Where(eltId => ZalsaNiaHost.Elements.GetName(eltId).Replace(" ", "").Equals(
                     pubType, StringComparison.CurrentCultureIgnoreCase));
         }
-        private static ElementId ProvidedFunctionId(InfoTuple c)
+        private static ElementId ProvidedFunctionId(InfoTuple info)
         {
             // The name is the attribute name plus the occurrence, for example "Drill 2"; the
             // indexed overload adds "_i", for example "Drill 2_3".
-            return ProvidedFunctionBase(c, $"{c.attr.Name} {c.inOccurence}");
+            return ProvidedFunctionBase(info, $"{info.attr.Name} {info.inOccurence}");
         }
-        private static ElementId ProvidedFunctionId(InfoTuple c, int i)
+        private static ElementId ProvidedFunctionId(InfoTuple info, int i)
         {
-            return ProvidedFunctionBase(c, $"{c.attr.Name} {c.inOccurence}_{i}");
+            return ProvidedFunctionBase(info, $"{info.attr.Name} {info.inOccurence}_{i}");
         }
-        private static ElementId ProvidedFunctionBase(InfoTuple c, string s)
+        private static ElementId ProvidedFunctionBase(InfoTuple info, string name)
         {
 
-            ElementId providedFunctionId = ZalsaNiaHost.Entities.ProvideFunction(c.inDocId, c.functionDocId, s);
+            ElementId providedFunctionId = ZalsaNiaHost.Entities.ProvideFunction(info.inDocId, info.functionDocId, name);
             if (providedFunctionId.IsEmpty)
             {
-                throw new FunctionNotProvidedException(c.attr.Domain + " " + c.attr.Name);
+                throw new FunctionNotProvidedException(info.attr.Domain + " " + info.attr.Name);
             }
             return providedFunctionId;
 
         }
-        private static void ProvideFunctionToShapes(IEnumerable<ElementId> elts, InfoTuple c)
+        private static void ProvideFunctionToShapes(IEnumerable<ElementId> elts, InfoTuple info)
         {
             int step = 0;
 
@@ -369,24 +369,24 @@ namespace PelraNia
             // Every selected shape gets its own provided function, numbered from 1 in the order
             // the selector returns the shapes.
             foreach (ElementId elt in elts)
-                foreach (ElementId publishingId in GetPublishingsOfType(ProvidedFunctionId(c,++step), "SHAPE"))
+                foreach (ElementId publishingId in GetPublishingsOfType(ProvidedFunctionId(info,++step), "SHAPE"))
                 {
                     ZalsaNiaHost.Shapes.SetShapePublishingDefinition(publishingId, new SmartShape(elt));
                 }
         }
-        private static void ProvideFunction(ZalsaNiaFunction f, Dictionary<String, List<ElementId>> ids, PropertyInfo[] props, InfoTuple c)
+        private static void ProvideFunction(ZalsaNiaFunction f, Dictionary<String, List<ElementId>> ids, PropertyInfo[] props, InfoTuple info)
         {
-            ElementId providedFunctionId = ProvidedFunctionId(c);
+            ElementId providedFunctionId = ProvidedFunctionId(info);
             ImplementFunction(f, ids, props, ElementId.Empty, providedFunctionId);
         }
 
-        private static void ProvideFunctionMultiple(ZalsaNiaFunction f, Dictionary<String, List<ElementId>> ids, PropertyInfo[] props, InfoTuple c, string propName)
+        private static void ProvideFunctionMultiple(ZalsaNiaFunction f, Dictionary<String, List<ElementId>> ids, PropertyInfo[] props, InfoTuple info, string propName)
         {
             int step = 0;
             System.Diagnostics.Debug.WriteLine($"ProvideFunctionMultiple: Name={propName}; Count={ids[propName].Count}");
             foreach (ElementId elt in ids[propName])
             {
-                ElementId providedFunctionId = ProvidedFunctionId(c,++step);
+                ElementId providedFunctionId = ProvidedFunctionId(info,++step);
                 ImplementFunction(f, ids, props, elt, providedFunctionId);
             }
         }

@@ -193,19 +193,19 @@ namespace PelraNia
 
         void ImportTool(ZalsaNiaTool tool, bool doForceUpdate, string tmpDir, int stepImporter)
         {
-            var search = ZalsaNiaHost.Pdm.SearchDocumentByUniversalId(telvizoLibrary, UniversalIdDomainName, tool.ToolId);
-            if (search.IsEmpty)
+            var toolPdmId = ZalsaNiaHost.Pdm.SearchDocumentByUniversalId(telvizoLibrary, UniversalIdDomainName, tool.ToolId);
+            if (toolPdmId.IsEmpty)
             {
-                search = ZalsaNiaHost.Pdm.CreateDocument(FindFolderInLib(telvizoLibrary, tool.PathInLibrary), ".TopPrt", false);
+                toolPdmId = ZalsaNiaHost.Pdm.CreateDocument(FindFolderInLib(telvizoLibrary, tool.PathInLibrary), ".TopPrt", false);
             }
 
-            DocumentId inDoc = ZalsaNiaHost.Documents.GetDocument(search);
+            DocumentId inDoc = ZalsaNiaHost.Documents.GetDocument(toolPdmId);
             var rev = ZalsaNiaHost.Parameters.GetParameters(inDoc).FirstOrDefault(elt_id => ZalsaNiaHost.Elements.GetName(elt_id) == ToolRevisionParameterName);
             // No revision parameter means the document was just created or a previous import never
             // finished, so the tool is always imported in that case.
             if (rev.IsEmpty)
             {
-                ImportToolIntoDocument(search, inDoc, tool, tmpDir, stepImporter);
+                ImportToolIntoDocument(toolPdmId, inDoc, tool, tmpDir, stepImporter);
             }
             else
             {
@@ -214,7 +214,7 @@ namespace PelraNia
                 // revision leaves the document untouched.
                 if (ZalsaNiaHost.Parameters.GetTextValue(rev) != tool.Revision || doForceUpdate)
                 {
-                    ImportToolIntoDocument(search, inDoc, tool, tmpDir, stepImporter);
+                    ImportToolIntoDocument(toolPdmId, inDoc, tool, tmpDir, stepImporter);
                 }
             }
         }
