@@ -17,10 +17,10 @@ namespace ZalsaNia.Kernel.Automating.Exceptions
     {
       // Exceptions derived from ExceptionBase build their own fault; anything else is wrapped in a
       // WCFException first.
-      ExceptionBase se = inException as ExceptionBase;
-      if (se != null)
+      ExceptionBase knownException = inException as ExceptionBase;
+      if (knownException != null)
       {
-        se.TranslateToFault(inVersion, ref inFault);
+        knownException.TranslateToFault(inVersion, ref inFault);
         return;
       }
 
@@ -29,13 +29,13 @@ namespace ZalsaNia.Kernel.Automating.Exceptions
 
     private void HandleUnknownException(Exception inException, MessageVersion inVersion, ref Message outError)
     {
-      string m = string.Empty;
+      string message;
       if (inException != null)
-        m = string.Format(inException.GetType().Name);
+        message = inException.GetType().Name;
       else
-        m = "Null Exception";
+        message = "Null Exception";
 
-      WCFException ex = new WCFException(m, inException);
+      WCFException ex = new WCFException(message, inException);
       ex.TranslateToFault(inVersion, ref outError);
     }
   }

@@ -17,7 +17,7 @@ namespace ZalsaNia.Kernel.Automating.Exceptions
 
     public override void TranslateToFault(MessageVersion inVersion, ref Message outFaultMessage)
     {
-      string reason = string.Empty;
+      string reason;
 
       // With an inner exception its message becomes the reason; otherwise this exception's own
       // message is reused.
