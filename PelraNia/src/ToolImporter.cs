@@ -255,10 +255,10 @@ namespace PelraNia
                 jsonFile = Directory.EnumerateFiles(tmpDir, "*.json", SearchOption.AllDirectories).FirstOrDefault();
                 if (!string.IsNullOrEmpty(jsonFile))
                 {
-                    var js = new DataContractJsonSerializer(typeof(ToolList));
-                    using (FileStream jf = new(Path.Combine(tmpDir, jsonFile), FileMode.Open))
+                    var serializer = new DataContractJsonSerializer(typeof(ToolList));
+                    using (FileStream stream = new(jsonFile, FileMode.Open))
                     {
-                        if (js.ReadObject(jf) is ToolList toolList)
+                        if (serializer.ReadObject(stream) is ToolList toolList)
                         {
                             // Error messages are collected but the tools are still imported; the
                             // joined text includes empty lines for tools that have no error.
