@@ -49,7 +49,9 @@ namespace ZalsaNia.StandIn
         // Mono's net.tcp listener reads the start of each connection before it takes the next
         // one, while the library connects each channel when it creates it and speaks on it only
         // at its first call. So the stand-in takes the connections on PORT itself and hands each
-        // to the listener once its client speaks.
+        // to the listener once its client speaks. Mono's listener can drop a connection that comes
+        // while an earlier client's channels close, leaving it unread; so a hand-off that gets no
+        // answer within 5 s is handed on again, on a new connection with the same first bytes.
         static void Relay(int inPort, int inInnerPort)
         {
             var listener = new TcpListener(IPAddress.Loopback, inPort);
@@ -72,10 +74,17 @@ namespace ZalsaNia.StandIn
                 int count = inClient.GetStream().Read(buffer, 0, buffer.Length);
                 if (count > 0)
                 {
-                    var server = new TcpClient { NoDelay = true };
+                    TcpClient server;
                     inClient.NoDelay = true;
-                    server.Connect(IPAddress.Loopback, inInnerPort);
-                    server.GetStream().Write(buffer, 0, count);
+                    while (true)
+                    {
+                        server = new TcpClient { NoDelay = true };
+                        server.Connect(IPAddress.Loopback, inInnerPort);
+                        server.GetStream().Write(buffer, 0, count);
+                        if (server.Client.Poll(5000000, SelectMode.SelectRead))
+                            break;
+                        server.Close();
+                    }
                     new Thread(() => Copy(server, inClient)) { IsBackground = true }.Start();
                     Copy(inClient, server);
                 }
